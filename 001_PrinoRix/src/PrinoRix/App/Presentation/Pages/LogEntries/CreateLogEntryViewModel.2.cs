@@ -1,0 +1,27 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Uno.Extensions.Reactive.Bindings;
+
+namespace PrinoRix.App.Presentation.Pages.LogEntries
+{
+    [System.CodeDom.Compiler.GeneratedCode("ViewModelGenTool_3", "3")]
+    [Bindable(typeof(CreateLogEntryModel))]
+    public partial class CreateLogEntryViewModel : BindableViewModelBase  
+    {
+        public async ValueTask LoadedAsync(CancellationToken reactive_ct)
+        {
+            await ((dynamic)model).ToggleFormExpanded(reactive_ct);
+        }
+        
+        public async ValueTask UnloadedAsync(CancellationToken reactive_ct)
+        {
+            await ((dynamic)model).ToggleMetaDataExpanded(reactive_ct);
+        }
+
+        public async ValueTask TabTappedAsync(object reactive_commandParameter, CancellationToken reactive_ct)
+        {
+            int selectedIndex = (int)reactive_commandParameter;
+            await ((dynamic)model).SetTab(selectedIndex, reactive_ct);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using PrinoRix.App.Shared.Services.Api.Models;
+
+namespace PrinoRix.App.Shared.Services.Api;
+
+// Source-generated contract for every API payload; only the types listed here have serialization
+// metadata, so a new request or response model, or a new closed generic such as PagedResult<T> for
+// another T, must be added or calls through this context fail at runtime instead of compiling with
+// an error. Values typed as object, inside Dictionary<string, object> and List<object>, are
+// written using their runtime type, so string, bool, int, double, DateTimeOffset and List<string>
+// are registered for them; when read back, such values arrive as JsonElement. Names are written in
+// camel case and read case-insensitively, so a payload containing "LogId" or "logid" binds as
+// "logId". The class stays partial so the generator can supply its body without reflection.
+[JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, PropertyNameCaseInsensitive = true)]
+[JsonSerializable(typeof(ErrorResponse))]
+[JsonSerializable(typeof(ProblemDetailsResponse))]
+[JsonSerializable(typeof(Dictionary<string, string[]>))]
+[JsonSerializable(typeof(MessageResponse))]
+[JsonSerializable(typeof(LoginRequest))]
+[JsonSerializable(typeof(RegisterRequest))]
+[JsonSerializable(typeof(RefreshTokenRequest))]
+[JsonSerializable(typeof(ConfirmEmailRequest))]
+[JsonSerializable(typeof(ResendConfirmationRequest))]
+[JsonSerializable(typeof(ResendConfirmationResponse))]
+[JsonSerializable(typeof(ForgotPasswordRequest))]
+[JsonSerializable(typeof(ResetPasswordRequest))]
+[JsonSerializable(typeof(AuthResponse))]
+[JsonSerializable(typeof(LogDto))]
+[JsonSerializable(typeof(List<LogDto>))]
+[JsonSerializable(typeof(LogEntryTypeSummaryDto))]
+[JsonSerializable(typeof(List<LogEntryTypeSummaryDto>))]
+[JsonSerializable(typeof(CreateLogRequest))]
+[JsonSerializable(typeof(UpdateLogRequest))]
+[JsonSerializable(typeof(UpdateLogEntryTypesRequest))]
+[JsonSerializable(typeof(EntryTypeAssignment))]
+[JsonSerializable(typeof(UserDto))]
+[JsonSerializable(typeof(UpdateUserRequest))]
+[JsonSerializable(typeof(LogEntryTypeDto))]
+[JsonSerializable(typeof(List<LogEntryTypeDto>))]
+[JsonSerializable(typeof(CreateLogEntryTypeRequest))]
+[JsonSerializable(typeof(UpdateLogEntryTypeRequest))]
+[JsonSerializable(typeof(FormSchemaDefinition))]
+[JsonSerializable(typeof(FormFieldDefinition))]
+[JsonSerializable(typeof(FieldValidation))]
+[JsonSerializable(typeof(JsonElement))]
+[JsonSerializable(typeof(Dictionary<string, object>))]
+[JsonSerializable(typeof(Dictionary<string, object>))]
+[JsonSerializable(typeof(List<object>))]
+[JsonSerializable(typeof(List<FormFieldDefinition>))]
+[JsonSerializable(typeof(string))]
+[JsonSerializable(typeof(bool))]
+[JsonSerializable(typeof(int))]
+[JsonSerializable(typeof(double))]
+[JsonSerializable(typeof(DateTimeOffset))]
+[JsonSerializable(typeof(List<string>))]
+[JsonSerializable(typeof(TagDto))]
+[JsonSerializable(typeof(List<TagDto>))]
+[JsonSerializable(typeof(LogEntryDto))]
+[JsonSerializable(typeof(LogEntryListDto))]
+[JsonSerializable(typeof(List<LogEntryListDto>))]
+[JsonSerializable(typeof(CreateLogEntryRequest))]
+[JsonSerializable(typeof(UpdateLogEntryRequest))]
+[JsonSerializable(typeof(LogEntryFilterRequest))]
+[JsonSerializable(typeof(PagedResult<LogEntryListDto>))]
+[JsonSerializable(typeof(RequestUploadUrlRequest))]
+[JsonSerializable(typeof(AssignMediaEntryRequest))]
+[JsonSerializable(typeof(UploadUrlResponse))]
+[JsonSerializable(typeof(ConfirmUploadRequest))]
+[JsonSerializable(typeof(MediaFileDto))]
+[JsonSerializable(typeof(MediaFileListDto))]
+[JsonSerializable(typeof(List<MediaFileListDto>))]
+[JsonSerializable(typeof(MediaFileFilterRequest))]
+[JsonSerializable(typeof(MediaFilePagedResult))]
+[JsonSerializable(typeof(TranscribeMediaRequest))]
+[JsonSerializable(typeof(TranscribeMediaResponse))]
+[JsonSerializable(typeof(PatchTranscriptRequest))]
+[JsonSerializable(typeof(PatchDescriptionRequest))]
+[JsonSerializable(typeof(GenerateEntryInput))]
+[JsonSerializable(typeof(List<GenerateEntryInput>))]
+[JsonSerializable(typeof(GenerateEntryRequest))]
+[JsonSerializable(typeof(GenerateEntryResponse))]
+[JsonSerializable(typeof(AiCreditCategoryBalanceDto))]
+[JsonSerializable(typeof(AiCreditBalanceDto))]
+[JsonSerializable(typeof(AiUsageRecordDto))]
+[JsonSerializable(typeof(List<AiUsageRecordDto>))]
+[JsonSerializable(typeof(AiUsageSummaryDto))]
+[JsonSerializable(typeof(AiUsageHistoryDto))]
+[JsonSerializable(typeof(SearchRequest))]
+[JsonSerializable(typeof(ReportTypeDto))]
+[JsonSerializable(typeof(List<ReportTypeDto>))]
+[JsonSerializable(typeof(ReportDto))]
+[JsonSerializable(typeof(ReportListDto))]
+[JsonSerializable(typeof(PagedResult<ReportListDto>))]
+[JsonSerializable(typeof(GenerateReportRequest))]
+[JsonSerializable(typeof(ExportReportResponse))]
+[JsonSerializable(typeof(LegalTextDto))]
+public partial class ApiJsonSerializerContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using PrinoRix.App.Shared.Services.Api.Models;
+
+namespace PrinoRix.App.Shared.Services.Api;
+
+// JSON source generation for AOT/Release compatibility. This context declares
+// the types exchanged with the API; keep it in sync with any new
+// request/response DTOs that add JSON-serializable calls.
+[JsonSourceGenerationOptions(PropertyNamingPolicy = JsonKnownNamingPolicy.CamelCase, PropertyNameCaseInsensitive = true)]
+[JsonSerializable(typeof(Models.ErrorResponse))]
+[JsonSerializable(typeof(Models.ProblemDetailsResponse))]
+[JsonSerializable(typeof(Dictionary<string, string[]>))]
+[JsonSerializable(typeof(Models.MessageResponse))]
+[JsonSerializable(typeof(Models.LoginRequest))]
+[JsonSerializable(typeof(Models.RegisterRequest))]
+[JsonSerializable(typeof(Models.RefreshTokenRequest))]
+[JsonSerializable(typeof(Models.ConfirmEmailRequest))]
+[JsonSerializable(typeof(Models.ResendConfirmationRequest))]
+[JsonSerializable(typeof(Models.ResendConfirmationResponse))]
+[JsonSerializable(typeof(Models.ForgotPasswordRequest))]
+[JsonSerializable(typeof(Models.ResetPasswordRequest))]
+[JsonSerializable(typeof(Models.AuthResponse))]
+[JsonSerializable(typeof(Models.LogDto))]
+[JsonSerializable(typeof(List<Models.LogDto>))]
+[JsonSerializable(typeof(Models.LogEntryTypeSummaryDto))]
+[JsonSerializable(typeof(List<Models.LogEntryTypeSummaryDto>))]
+[JsonSerializable(typeof(Models.CreateLogRequest))]
+[JsonSerializable(typeof(Models.UpdateLogRequest))]
+[JsonSerializable(typeof(Models.UpdateLogEntryTypesRequest))]
+[JsonSerializable(typeof(Models.EntryTypeAssignment))]
+[JsonSerializable(typeof(Models.UserDto))]
+[JsonSerializable(typeof(Models.UpdateUserRequest))]
+// Log entry type types
+[JsonSerializable(typeof(Models.LogEntryTypeDto))]
+[JsonSerializable(typeof(List<Models.LogEntryTypeDto>))]
+[JsonSerializable(typeof(Models.CreateLogEntryTypeRequest))]
+[JsonSerializable(typeof(Models.UpdateLogEntryTypeRequest))]
+[JsonSerializable(typeof(Models.FormSchemaDefinition))]
+[JsonSerializable(typeof(Models.FormFieldDefinition))]
+[JsonSerializable(typeof(Models.FieldValidation))]
+// Nested form-field value types
+[JsonSerializable(typeof(System.Text.Json.JsonElement))]
+[JsonSerializable(typeof(Dictionary<string, object>))]
+[JsonSerializable(typeof(Dictionary<string, object>))]
+[JsonSerializable(typeof(List<object>))]
+[JsonSerializable(typeof(List<FormFieldDefinition>))]
+[JsonSerializable(typeof(string))]
+[JsonSerializable(typeof(bool))]
+[JsonSerializable(typeof(int))]
+[JsonSerializable(typeof(double))]
+[JsonSerializable(typeof(System.DateTimeOffset))]
+[JsonSerializable(typeof(List<string>))]
+// Tag types
+[JsonSerializable(typeof(TagDto))]
+[JsonSerializable(typeof(List<TagDto>))]
+// Log entry types
+[JsonSerializable(typeof(LogEntryDto))]
+[JsonSerializable(typeof(LogEntryListDto))]
+[JsonSerializable(typeof(List<LogEntryListDto>))]
+[JsonSerializable(typeof(CreateLogEntryRequest))]
+[JsonSerializable(typeof(UpdateLogEntryRequest))]
+[JsonSerializable(typeof(LogEntryFilterRequest))]
+[JsonSerializable(typeof(PagedResult<LogEntryListDto>))]
+// Media types
+[JsonSerializable(typeof(RequestUploadUrlRequest))]
+[JsonSerializable(typeof(AssignMediaEntryRequest))]
+[JsonSerializable(typeof(UploadUrlResponse))]
+[JsonSerializable(typeof(ConfirmUploadRequest))]
+[JsonSerializable(typeof(MediaFileDto))]
+[JsonSerializable(typeof(MediaFileListDto))]
+[JsonSerializable(typeof(List<MediaFileListDto>))]
+[JsonSerializable(typeof(MediaFileFilterRequest))]
+[JsonSerializable(typeof(MediaFilePagedResult))]
+// Transcription & LLM types
+[JsonSerializable(typeof(TranscribeMediaRequest))]
+[JsonSerializable(typeof(TranscribeMediaResponse))]
+[JsonSerializable(typeof(PatchTranscriptRequest))]
+[JsonSerializable(typeof(PatchDescriptionRequest))]
+[JsonSerializable(typeof(GenerateEntryInput))]
+[JsonSerializable(typeof(List<GenerateEntryInput>))]
+[JsonSerializable(typeof(GenerateEntryRequest))]
+[JsonSerializable(typeof(GenerateEntryResponse))]
+// AI credit balance types
+[JsonSerializable(typeof(AiCreditCategoryBalanceDto))]
+[JsonSerializable(typeof(AiCreditBalanceDto))]
+// AI usage history types
+[JsonSerializable(typeof(AiUsageRecordDto))]
+[JsonSerializable(typeof(List<AiUsageRecordDto>))]
+[JsonSerializable(typeof(AiUsageSummaryDto))]
+[JsonSerializable(typeof(AiUsageHistoryDto))]
+[JsonSerializable(typeof(SearchRequest))]
+// Report types
+[JsonSerializable(typeof(ReportTypeDto))]
+[JsonSerializable(typeof(List<ReportTypeDto>))]
+[JsonSerializable(typeof(ReportDto))]
+[JsonSerializable(typeof(ReportListDto))]
+[JsonSerializable(typeof(PagedResult<ReportListDto>))]
+[JsonSerializable(typeof(GenerateReportRequest))]
+[JsonSerializable(typeof(ExportReportResponse))]
+[JsonSerializable(typeof(LegalTextDto))]
+public partial class ApiJsonSerializerContext : JsonSerializerContext { }
