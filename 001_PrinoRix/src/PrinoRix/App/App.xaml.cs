@@ -108,8 +108,9 @@ public partial class App : Application
                                 var httpClient = sp.GetRequiredService<IHttpClientFactory>().CreateClient("UITestProxy");
                                 return new HttpProxyApiClient(httpClient, uitestSession!);
                             });
+                            return;
                         }
-                        return;
+                        // Without a proxy to talk to, the normal API client below is registered.
                     }
 
                     // Retrieve API base URL from configuration
@@ -169,7 +170,7 @@ public partial class App : Application
         MainWindow = builder.Window;
         UIDispatcher = Microsoft.UI.Dispatching.DispatcherQueue.GetForCurrentThread();
 
-#if DEBUG
+#if DEBUG && UNO_STUDIO // Uno Platform Studio needs an Uno Platform account sign-in and is not part of this build
         MainWindow.UseStudio();
 #endif
 

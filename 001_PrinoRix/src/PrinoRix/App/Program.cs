@@ -11,10 +11,7 @@ using PrinoRix.App.Presentation.Pages;
 using PrinoRix.App.Presentation;
 using PrinoRix.App.Presentation.Pages.LogEntryTypes;
 using PrinoRix.App.Presentation.Pages.LogEntries;
-using PrinoRix.App.Presentation.Components.Audio;
-using PrinoRix.App.Presentation.Runtime.Authentication;
-using PrinoRix.Core.Localization;
-using PrinoRix.Data.Http;
+using Uno.UI.Hosting;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
@@ -28,6 +25,9 @@ internal class Program
 	public Program()
 	{
 	}
+
+	public static void Main(string[] args)
+		=> UnoPlatformHostBuilder.Create().App(() => new App()).UseX11().Build().Run();
 }
 
 [EditorBrowsable(EditorBrowsableState.Never)]

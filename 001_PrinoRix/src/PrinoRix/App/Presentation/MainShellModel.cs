@@ -19,9 +19,8 @@ public partial record MainShellModel
         _navigator = navigator;
         _authentication = authentication;
         _logger = logger;
-        // Any logout raised by the service, not only the Logout command, sends this shell back to
-        // sign-in.
-        _authentication.LoggedOut += OnLoggedOut;
+        // ShellModel alone answers LoggedOut (once, for the whole app): a subscription here would
+        // add one more sign-in navigation per shell ever created, and keep each shell alive.
         authGuard.Guard(navigator, logger, "MainShellModel");
     }
 
@@ -62,7 +61,7 @@ public partial record MainShellModel
     public async ValueTask Logout(CancellationToken token)
     {
         _logger.LogInformation("User initiated logout");
-        // Navigation to sign-in happens in OnLoggedOut once the service raises LoggedOut.
+        // Navigation to sign-in happens in ShellModel once the service raises LoggedOut.
         await _authentication.LogoutAsync(token);
     }
 

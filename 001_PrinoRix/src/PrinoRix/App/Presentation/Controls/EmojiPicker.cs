@@ -214,8 +214,8 @@ public partial class EmojiPicker : Control
         };
 
         // Grouped ItemsRepeater
-        var headerTemplate = (DataTemplate)Microsoft.UI.Xaml.Application.Current.Resources["EmojiPickerHeaderTemplate"];
-        var rowTemplate    = (DataTemplate)Microsoft.UI.Xaml.Application.Current.Resources["EmojiPickerRowTemplate"];
+        var headerTemplate = (DataTemplate)Microsoft.UI.Xaml.Application.Current.Resources["EmojiGroupHeaderTemplate"];
+        var rowTemplate    = (DataTemplate)Microsoft.UI.Xaml.Application.Current.Resources["EmojiRowTemplate"];
 
         var templateSelector = new EmojiRowTemplateSelector
         {

@@ -1,6 +1,5 @@
 using System.Threading;
 using System.Threading.Tasks;
-using PrinoRix.App.Shared.Presentation.Dialogs.Confirmation;
 using Uno.Extensions;
 using Uno.Extensions.Navigation;
 

@@ -82,33 +82,34 @@ namespace PrinoRix.App.Presentation.Pages
 			try
 			{
 				// Create request object
-				var request = new Shared.RegisterRequest
+				var request = new Shared.Services.Api.Models.RegisterRequest
 				{
 					Username = username.Trim(),
 					Email = ((await Email) ?? string.Empty).Trim().ToLowerInvariant(),
-					Password = await Password
+					Password = await Password,
+					ConfirmPassword = await ConfirmPassword
 				};
 
 				// Call registration service
-				var result = await _authentication.RegisterStudentAsync(request, ct);
+				var result = await _authentication.RegisterAsync(request.Username, request.Email, request.Password, request.ConfirmPassword, ct);
 
-				if (result.Success)
+				if (result.IsSuccess)
 				{
-					await SuccessMessage.SetAsync(result.Message ?? "Account created successfully!", ct);
+					await SuccessMessage.SetAsync("Account created successfully!", ct);
 					_logger?.LogInformation(
 						"Registration successful for user {Username}",
 						username);
 
 					// Navigate to login after short delay
 					await Task.Delay(1500, ct);
-					await _navigator.NavigateViewModelAsync<LoginViewModel>(this);
+					await _navigator.NavigateViewModelAsync<LoginModel>(this);
 				}
 				else
 				{
-					await ErrorMessage.SetAsync(result.Message ?? "Registration failed. Please try again.", ct);
+					await ErrorMessage.SetAsync(result.ErrorMessage ?? "Registration failed. Please try again.", ct);
 					_logger?.LogWarning(
 						"Registration failed for user {Username}: {Error}",
-						username, result.Message);
+						username, result.ErrorMessage);
 				}
 			}
 			catch (TaskCanceledException)
@@ -133,7 +134,7 @@ namespace PrinoRix.App.Presentation.Pages
 
 		public async ValueTask NavigateToLogin(CancellationToken ct)
 		{
-			await _navigator.NavigateViewModelAsync<LoginViewModel>(this);
+			await _navigator.NavigateViewModelAsync<LoginModel>(this);
 		}
 	}
 }

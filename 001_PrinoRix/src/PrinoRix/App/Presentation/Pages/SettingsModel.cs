@@ -148,7 +148,7 @@ public partial record SettingsModel
 
             // Usage is fetched only after the balance call returns. An exception there skips this
             // call too.
-            var usageResponse = await _apiClient.GetAiUsageAsync(ct: ct);
+            var usageResponse = await _apiClient.GetAiUsageAsync(cancellationToken: ct);
             if (usageResponse.IsSuccess && usageResponse.Data != null)
             {
                 await AiUsage.UpdateAsync(_ => usageResponse.Data, CancellationToken.None);

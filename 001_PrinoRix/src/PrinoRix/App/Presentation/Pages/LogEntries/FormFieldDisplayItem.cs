@@ -49,11 +49,13 @@ public class FormFieldDisplayItem
 
     private string FormatChecklistValue()
     {
-        if (Value is JsonElement element && element.ValueKind == JsonValueKind.Object)
+        if (Value is JsonElement element && element.ValueKind == JsonValueKind.Array)
         {
-            // Only properties whose value is JSON true are listed. False, strings and numbers are
-            // dropped, so {"A":true,"B":false} gives "A".
-            return string.Join(", ", element.EnumerateObject().Where(p => p.Value.ValueKind == JsonValueKind.True).Select(p => p.Name));
+            // The value lists the checked item ids, which are positional ("item_2" is the third
+            // item), as ChecklistFieldRenderer writes them. An id with no item is shown as it is.
+            var items = FieldDefinition?.ChecklistItems ?? [];
+            return string.Join(", ", element.EnumerateArray().Select(i => i.GetString() ?? string.Empty)
+                .Select(id => int.TryParse(id.Replace("item_", ""), out var n) && n >= 0 && n < items.Count ? items[n].Text : id));
         }
         return Value?.ToString() ?? string.Empty;
     }

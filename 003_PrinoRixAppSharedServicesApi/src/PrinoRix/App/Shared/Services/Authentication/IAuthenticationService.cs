@@ -5,10 +5,20 @@ namespace PrinoRix.App.Shared.Services.Authentication;
 /// <summary>
 /// Vysledok pokusu o autentifikáciu.
 /// </summary>
-/// <param name="Success">True ak bol pokus úspešný</param>
+/// <param name="IsSuccess">True ak bol pokus úspešný</param>
 /// <param name="ErrorMessage">Chybová správa ak pokus zlyhal</param>
 /// <param name="User">Údaje o používateľovi pri úspešnom prihlásení</param>
-public record AuthResult(bool Success, string? ErrorMessage, UserDto? User = null);
+public record AuthResult(bool IsSuccess, string? ErrorMessage, UserDto? User = null)
+{
+    public Dictionary<string, string[]>? Errors { get; init; }
+    public bool RequiresEmailConfirmation { get; init; }
+    public Guid? UserId { get; init; }
+
+    public static AuthResult Success() => new(true, null);
+    public static AuthResult Failure(string errorMessage, Dictionary<string, string[]>? errors = null) => new(false, errorMessage) { Errors = errors };
+    public static AuthResult EmailNotConfirmed(Guid userId) =>
+        new(false, "Please confirm your email address.") { RequiresEmailConfirmation = true, UserId = userId };
+}
 
 /// <summary>
 /// Servis spravujúci autentifikáciu a udržiavanie session používateľa.

@@ -1,4 +1,3 @@
-using PrinoRix.App.Shared.Core.Models.Forms;
 using Microsoft.UI.Xaml.Automation;
 
 namespace PrinoRix.App.Presentation.Controls.FormRenderer.Fields;

@@ -2,7 +2,6 @@ using System.Text.Json;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Automation;
 using Microsoft.UI.Xaml.Controls;
-using PrinoRix.App.Services.Cpt;
 
 namespace PrinoRix.App.Presentation.Controls.FormRenderer.Fields;
 

@@ -1,0 +1,31 @@
+// Stands in for Uno.Extensions.Navigation.UI (the Navigation.Request attached property), which no registry here serves.
+// Written from this project's callers: LogEntryTypesListPage/LogEntryTypeEditorPage XAML and SettingsPage's code.
+using Microsoft.UI.Xaml.Controls.Primitives;
+using Uno.Extensions.Navigation.Regions;
+
+namespace Uno.Extensions.Navigation.UI;
+
+public static class Navigation
+{
+	/// <summary>The route a button goes to when pressed, in the region of the view it is in.</summary>
+	public static readonly DependencyProperty RequestProperty =
+		DependencyProperty.RegisterAttached("Request", typeof(string), typeof(Navigation), new PropertyMetadata(null, OnRequestChanged));
+
+	public static string GetRequest(DependencyObject element) => (string)element.GetValue(RequestProperty);
+
+	public static void SetRequest(DependencyObject element, string value) => element.SetValue(RequestProperty, value);
+
+	private static void OnRequestChanged(DependencyObject element, DependencyPropertyChangedEventArgs e)
+	{
+		if (element is ButtonBase button && e.OldValue is null)
+		{
+			button.Click += async (_, _) =>
+			{
+				if (NavigationRegion.Of(button) is { } region)
+				{
+					await region.NavigateRouteAsync(GetRequest(button));
+				}
+			};
+		}
+	}
+}

@@ -1,0 +1,69 @@
+// Stands in for Uno.Toolkit.WinUI.Material's MaterialToolkitTheme, written from PrinoRix's App.xaml
+// (ColorOverrideSource) and from the Material keys its XAML and code look up.
+using Windows.UI;
+
+namespace Uno.Toolkit.UI.Material;
+
+/// <summary>
+/// A plain Material theme: typography, button and toolkit styles, and for each of the Light and Dark
+/// themes the Material colours (defaults replaced by the palette at <see cref="ColorOverrideSource"/>)
+/// with a solid brush for every colour ("PrimaryColor" gives "PrimaryBrush").
+/// </summary>
+public partial class MaterialToolkitTheme : ResourceDictionary
+{
+    private const string DefaultColorsSource = "ms-appx:///Uno.Toolkit.WinUI.Material/Themes/MaterialColors.xaml";
+    private const string StylesSource = "ms-appx:///Uno.Toolkit.WinUI.Material/Themes/MaterialStyles.xaml";
+    private static readonly string[] Themes = ["Light", "Dark"];
+
+    private string? _colorOverrideSource;
+
+    public MaterialToolkitTheme()
+    {
+        MergedDictionaries.Add(new ResourceDictionary { Source = new Uri(StylesSource) });
+        LoadColors();
+    }
+
+    /// <summary>
+    /// ms-appx Uri of a dictionary whose Light/Dark theme dictionaries hold the colours to use
+    /// instead of the Material defaults.
+    /// </summary>
+    public string? ColorOverrideSource
+    {
+        get => _colorOverrideSource;
+        set
+        {
+            _colorOverrideSource = value;
+            LoadColors();
+        }
+    }
+
+    private void LoadColors()
+    {
+        var sources = new List<ResourceDictionary> { new() { Source = new Uri(DefaultColorsSource) } };
+        if (!string.IsNullOrEmpty(_colorOverrideSource))
+        {
+            sources.Add(new ResourceDictionary { Source = new Uri(_colorOverrideSource) });
+        }
+
+        foreach (var theme in Themes)
+        {
+            var themeDictionary = new ResourceDictionary();
+            foreach (var source in sources)
+            {
+                if (!source.ThemeDictionaries.TryGetValue(theme, out var value) || value is not ResourceDictionary colors)
+                {
+                    continue;
+                }
+                foreach (var key in colors.Keys.OfType<string>())
+                {
+                    if (colors[key] is Color color && key.EndsWith("Color", StringComparison.Ordinal))
+                    {
+                        themeDictionary[key] = color;
+                        themeDictionary[key[..^"Color".Length] + "Brush"] = new SolidColorBrush(color);
+                    }
+                }
+            }
+            ThemeDictionaries[theme] = themeDictionary;
+        }
+    }
+}
