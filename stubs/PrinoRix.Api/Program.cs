@@ -11,8 +11,8 @@ public static class PrinoRixApiServer
 
     public static void Main(string[] args) => Build(args).Run();
 
-    /// <summary>Builds the server without starting it; tests pass --urls http://127.0.0.1:0.</summary>
-    public static WebApplication Build(string[] args)
+    /// <summary>Builds the server without starting it; tests pass --urls http://127.0.0.1:0 and may add services (a log sink).</summary>
+    public static WebApplication Build(string[] args, Action<WebApplicationBuilder>? configure = null)
     {
         var builder = WebApplication.CreateBuilder(args);
         if (string.IsNullOrEmpty(builder.Configuration["urls"]))
@@ -20,6 +20,7 @@ public static class PrinoRixApiServer
         // Request logs would bury the confirmation codes the store writes.
         builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
         builder.Services.AddSingleton<Store>();
+        configure?.Invoke(builder);
 
         var app = builder.Build();
         // The store is made of plain collections, so requests take turns.

@@ -66,12 +66,9 @@ static class ReportRoutes
         app.MapDelete("/reports/{reportId:guid}", (User me, Store store, Guid reportId) =>
             store.Reports.RemoveAll(r => r.Id == reportId && r.UserId == me.Id) > 0 ? Http.Ok("Report deleted.") : Http.NotFound("Report"));
 
-        // The format comes as ?format= or in a JSON body {"format": ...}.
-        app.MapPost("/reports/{reportId:guid}/export", async (User me, Store store, HttpRequest http, Guid reportId, string? format) =>
+        app.MapPost("/reports/{reportId:guid}/export", (User me, Store store, HttpRequest http, Guid reportId, string? format) =>
         {
             if (Find(me, store, reportId) is not { } report) return Http.NotFound("Report");
-            if (format is null && http.HasJsonContentType())
-                format = (await http.ReadFromJsonAsync<JsonElement>()).TryGetProperty("format", out var f) ? f.GetString() : null;
             var extension = format?.ToLowerInvariant() switch { "markdown" or "md" => "md", "pdf" => "pdf", _ => null };
             return extension is null
                 ? Http.Invalid("format", "Format must be markdown or pdf.")

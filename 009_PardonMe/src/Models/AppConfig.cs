@@ -1,7 +1,4 @@
 namespace PardonMe.Models;
 
-// The app's configuration section (AppConfig in appsettings.json).
-public record AppConfig
-{
-	public string? Environment { get; init; }
-}
+// The app's configuration section ("AppConfig"), bound by UseConfiguration's Section<AppConfig>().
+public record AppConfig;

@@ -1,7 +1,4 @@
-extern alias api;
 using System.Net;
-using Microsoft.AspNetCore.Builder;
-using Microsoft.Extensions.DependencyInjection;
 using PrinoRix.App.Shared.Services.Api;
 using PrinoRix.App.Shared.Services.Api.Models;
 using PrinoRix.App.Shared.Services.Authentication;
@@ -15,15 +12,13 @@ namespace PrinoRix.Tests.Api;
 /// </summary>
 public sealed class PrinoRixApiClientTests : IAsyncLifetime
 {
-    private const string Password = "correct-horse";
-    private WebApplication _server = null!;
+    private ApiServer _server = null!;
     private PrinoRixApiClient _client = null!;
 
     public async Task InitializeAsync()
     {
-        _server = api::PrinoRix.Api.PrinoRixApiServer.Build(["--urls", "http://127.0.0.1:0"]);
-        await _server.StartAsync();
-        _client = new PrinoRixApiClient(new HttpClient { BaseAddress = new Uri(_server.Urls.First()) });
+        _server = await ApiServer.StartAsync();
+        _client = new PrinoRixApiClient(new HttpClient { BaseAddress = _server.BaseAddress });
     }
 
     public async Task DisposeAsync() => await _server.DisposeAsync();
@@ -31,7 +26,11 @@ public sealed class PrinoRixApiClientTests : IAsyncLifetime
     [Fact]
     public async Task Login_AfterConfirmation_ReturnsTokensAndUser()
     {
-        var tokens = await SignUpAsync("ann@example.com");
+        await _client.RegisterAsync(new() { Username = "ann", Email = "ann@example.com", Password = ApiServer.Password, ConfirmPassword = ApiServer.Password });
+        var pending = await _client.LoginAsync(new() { Email = "ann@example.com", Password = ApiServer.Password });
+        await _client.ConfirmEmailAsync(new() { UserId = pending.UserId!.Value, Code = _server.CodeFor("ann@example.com") });
+
+        var tokens = (await _client.LoginAsync(new() { Email = "ann@example.com", Password = ApiServer.Password })).Data!;
 
         Assert.False(string.IsNullOrEmpty(tokens.AccessToken));
         Assert.Equal("ann@example.com", tokens.User?.Email);
@@ -40,9 +39,9 @@ public sealed class PrinoRixApiClientTests : IAsyncLifetime
     [Fact]
     public async Task ErrorBody_BecomesFailedResponseWithItsMessage()
     {
-        await _client.RegisterAsync(new() { Username = "bob", Email = "bob@example.com", Password = Password, ConfirmPassword = Password });
+        await _client.RegisterAsync(new() { Username = "bob", Email = "bob@example.com", Password = ApiServer.Password, ConfirmPassword = ApiServer.Password });
 
-        var unconfirmed = await _client.LoginAsync(new() { Email = "bob@example.com", Password = Password });
+        var unconfirmed = await _client.LoginAsync(new() { Email = "bob@example.com", Password = ApiServer.Password });
         var wrongPassword = await _client.LoginAsync(new() { Email = "bob@example.com", Password = "wrong-password" });
 
         Assert.False(unconfirmed.IsSuccess);
@@ -58,7 +57,7 @@ public sealed class PrinoRixApiClientTests : IAsyncLifetime
     [InlineData(false, HttpStatusCode.Unauthorized)]
     public async Task Unauthorized_RefreshesOnceThenRetries(bool refreshTokenValid, HttpStatusCode expected)
     {
-        var tokens = await SignUpAsync("cy@example.com");
+        var tokens = await _server.SignUpAsync("cy@example.com");
         var storage = new MemoryTokenStorage { Access = "stale-token", Refresh = refreshTokenValid ? tokens.RefreshToken : "revoked" };
         var refreshes = 0;
         var handler = new AuthenticatedHttpHandler(storage, async () =>
@@ -68,24 +67,12 @@ public sealed class PrinoRixApiClientTests : IAsyncLifetime
             if (refreshed.Data is { } data) await storage.SaveTokensAsync(data.AccessToken, data.RefreshToken, data.ExpiresIn);
             return refreshed.IsSuccess;
         }) { InnerHandler = new HttpClientHandler() };
-        var client = new PrinoRixApiClient(new HttpClient(handler) { BaseAddress = new Uri(_server.Urls.First()) });
+        var client = new PrinoRixApiClient(new HttpClient(handler) { BaseAddress = _server.BaseAddress });
 
         var me = await client.GetCurrentUserAsync();
 
         Assert.Equal((int)expected, me.StatusCode);
         Assert.Equal(1, refreshes);
-    }
-
-    private async Task<AuthResponse> SignUpAsync(string email)
-    {
-        await _client.RegisterAsync(new() { Username = "user", Email = email, Password = Password, ConfirmPassword = Password });
-        var pending = await _client.LoginAsync(new() { Email = email, Password = Password });
-        // The stand-in's mail goes to its log; the code is read from its store instead.
-        var store = _server.Services.GetRequiredService(typeof(api::PrinoRix.Api.PrinoRixApiServer).Assembly.GetType("PrinoRix.Api.Store")!);
-        var user = ((IEnumerable<object>)store.GetType().GetProperty("Users")!.GetValue(store)!).Single(u => (string)u.GetType().GetProperty("Email")!.GetValue(u)! == email);
-        var code = (string)user.GetType().GetProperty("ConfirmationCode")!.GetValue(user)!;
-        await _client.ConfirmEmailAsync(new() { UserId = pending.UserId!.Value, Code = code });
-        return (await _client.LoginAsync(new() { Email = email, Password = Password })).Data!;
     }
 
     private sealed class MemoryTokenStorage : ITokenStorageService

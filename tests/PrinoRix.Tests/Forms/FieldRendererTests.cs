@@ -6,20 +6,30 @@ namespace PrinoRix.Tests.Forms;
 
 public class FieldRendererTests
 {
+    /// <summary>
+    /// Controls check that they are made on the UI thread; with no app running, the test thread
+    /// is declared to be it.
+    /// </summary>
+    static FieldRendererTests()
+    {
+        var dispatcher = Type.GetType("Uno.UI.Dispatching.NativeDispatcher, Uno.UI.Dispatching")!;
+        dispatcher.GetField("HasThreadAccessOverride", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)!.SetValue(null, new Func<bool>(() => true));
+    }
+
     [Fact]
     public void RequiredField_IsInvalidUntilFilled()
     {
-        var renderer = new TextFieldRenderer
+        var renderer = new CheckboxFieldRenderer
         {
-            FieldDefinition = new FormFieldDefinition { Id = "field_1", Type = FormFieldTypes.Text, Label = "Mood", Required = true }
+            FieldDefinition = new FormFieldDefinition { Id = "field_1", Type = FormFieldTypes.Checkbox, Label = "Consent", Required = true }
         };
 
         var emptyValid = renderer.Validate();
         var emptyError = renderer.ValidationError;
-        renderer.Value = "calm";
+        renderer.Value = true;
 
         Assert.False(emptyValid);
-        Assert.Equal("Mood is required", emptyError);
+        Assert.Equal("Consent is required", emptyError);
         Assert.True(renderer.Validate());
         Assert.Null(renderer.ValidationError);
     }

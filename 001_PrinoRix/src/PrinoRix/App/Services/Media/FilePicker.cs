@@ -4,8 +4,8 @@ namespace PrinoRix.App.Services.Media;
 
 /// <summary>
 /// The platform's file open picker. On the X11 desktop head it asks the desktop portal
-/// (org.freedesktop.portal.FileChooser over D-Bus); where there is none, it throws and the caller
-/// shows the message.
+/// (org.freedesktop.portal.FileChooser over D-Bus); where there is none, as under a bare Xvfb, the
+/// picker returns at once with no files, as if cancelled. ContentType comes from the extension.
 /// </summary>
 public class FilePicker : IFilePicker
 {
