@@ -23,7 +23,7 @@ namespace Uno.Extensions.Reactive.Bindings
 	/// <summary>Base of the generated view models. Property changes are raised on the UI thread of its creation.</summary>
 	public abstract class BindableViewModelBase : INotifyPropertyChanged, IAsyncDisposable
 	{
-		private readonly DispatcherQueue? _dispatcher = DispatcherQueue.GetForCurrentThread();
+		private readonly DispatcherQueue? _dispatcher = UiThread.Current;
 		private readonly List<object> _disposables = [];
 
 		public event PropertyChangedEventHandler? PropertyChanged;
@@ -191,7 +191,7 @@ namespace Uno.Extensions.Reactive.Bindings.Collections
 	/// <summary>An observable collection holding the items of a list state, replaced as a whole when the state changes.</summary>
 	internal sealed class BindableListFeed<T> : ObservableCollection<T>, IListFeed<T>, IFeedCore<IImmutableList<T>>
 	{
-		private readonly DispatcherQueue? _dispatcher = DispatcherQueue.GetForCurrentThread();
+		private readonly DispatcherQueue? _dispatcher = UiThread.Current;
 		private readonly string _name;
 		private readonly IFeedCore<IImmutableList<T>> _state;
 		private int _version;

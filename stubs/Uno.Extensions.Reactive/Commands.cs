@@ -37,7 +37,7 @@ namespace Uno.Extensions.Reactive.Commands
 	public sealed class AsyncCommand(string name, CommandConfig[] commands, Action<Exception> defaultErrorHandler, SourceContext context)
 		: IDisposableAsyncCommand
 	{
-		private readonly DispatcherQueue? _dispatcher = DispatcherQueue.GetForCurrentThread();
+		private readonly DispatcherQueue? _dispatcher = UiThread.Current;
 		// Runs are cancelled when the command or its context (its view model) is disposed.
 		private readonly CancellationTokenSource _disposed = CancellationTokenSource.CreateLinkedTokenSource(context.Token);
 		private int _isExecuting;

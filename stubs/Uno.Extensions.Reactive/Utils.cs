@@ -67,6 +67,23 @@ namespace Uno.Extensions.Reactive.Bindings.DataBinding
 {
 	internal static class UiThread
 	{
+		/// <summary>The dispatcher of the calling thread: null off the UI thread, and where no UI runs
+		/// (unit tests), in which case Uno's dispatcher is not set up and throws.</summary>
+		public static DispatcherQueue? Current
+		{
+			get
+			{
+				try
+				{
+					return DispatcherQueue.GetForCurrentThread();
+				}
+				catch (NullReferenceException)
+				{
+					return null;
+				}
+			}
+		}
+
 		/// <summary>Runs <paramref name="action"/> on the thread of <paramref name="dispatcher"/>, inline when
 		/// already there or when there is no dispatcher (no UI thread, as in unit tests).</summary>
 		public static void Run(DispatcherQueue? dispatcher, Action action)

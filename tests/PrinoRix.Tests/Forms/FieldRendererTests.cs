@@ -7,13 +7,14 @@ namespace PrinoRix.Tests.Forms;
 public class FieldRendererTests
 {
     /// <summary>
-    /// Controls check that they are made on the UI thread; with no app running, the test thread
-    /// is declared to be it.
+    /// Controls check that they are made on the UI thread; with no app running, the test thread is
+    /// declared to be it, unless a host has already set the hook.
     /// </summary>
     static FieldRendererTests()
     {
-        var dispatcher = Type.GetType("Uno.UI.Dispatching.NativeDispatcher, Uno.UI.Dispatching")!;
-        dispatcher.GetField("HasThreadAccessOverride", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)!.SetValue(null, new Func<bool>(() => true));
+        var hook = Type.GetType("Uno.UI.Dispatching.NativeDispatcher, Uno.UI.Dispatching")!
+            .GetField("HasThreadAccessOverride", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)!;
+        hook.SetValue(null, hook.GetValue(null) ?? new Func<bool>(() => true));
     }
 
     [Fact]

@@ -1,10 +1,8 @@
-extern alias api;
-using System.Net.Http.Headers;
-using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging.Abstractions;
 using PrinoRix.App.Services.Media;
 using PrinoRix.App.Shared.Services.Api;
+using PrinoRix.Tests.Api;
 using Xunit;
 
 namespace PrinoRix.Tests.Forms;
@@ -14,28 +12,15 @@ namespace PrinoRix.Tests.Forms;
 /// </summary>
 public sealed class MediaUploadServiceTests : IAsyncLifetime
 {
-    private const string Password = "correct-horse";
-    private WebApplication _server = null!;
-    private MediaUploadService _service = null!;
     private readonly string _file = Path.GetTempFileName();
+    private ApiServer _server = null!;
+    private MediaUploadService _service = null!;
 
     public async Task InitializeAsync()
     {
-        _server = api::PrinoRix.Api.PrinoRixApiServer.Build(["--urls", "http://127.0.0.1:0"]);
-        await _server.StartAsync();
-        var http = new HttpClient { BaseAddress = new Uri(_server.Urls.First()) };
-        var client = new PrinoRixApiClient(http);
-        await client.RegisterAsync(new() { Username = "dee", Email = "dee@example.com", Password = Password, ConfirmPassword = Password });
-        var pending = await client.LoginAsync(new() { Email = "dee@example.com", Password = Password });
-        // The stand-in's mail goes to its log; the code is read from its store instead.
-        var store = _server.Services.GetRequiredService(typeof(api::PrinoRix.Api.PrinoRixApiServer).Assembly.GetType("PrinoRix.Api.Store")!);
-        var user = ((IEnumerable<object>)store.GetType().GetProperty("Users")!.GetValue(store)!).Single();
-        await client.ConfirmEmailAsync(new() { UserId = pending.UserId!.Value, Code = (string)user.GetType().GetProperty("ConfirmationCode")!.GetValue(user)! });
-        var tokens = (await client.LoginAsync(new() { Email = "dee@example.com", Password = Password })).Data!;
-        http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", tokens.AccessToken);
-
+        _server = await ApiServer.StartAsync();
         var factory = new ServiceCollection().AddHttpClient().BuildServiceProvider().GetRequiredService<IHttpClientFactory>();
-        _service = new MediaUploadService(client, factory, NullLogger<MediaUploadService>.Instance);
+        _service = new MediaUploadService(new PrinoRixApiClient(await _server.SignInAsync()), factory, NullLogger<MediaUploadService>.Instance);
     }
 
     public async Task DisposeAsync()

@@ -21,8 +21,6 @@ using Microsoft.Extensions.Logging;
 using Uno.Extensions;
 using Uno.Extensions.Configuration;
 using Uno.Extensions.Hosting;
-using Uno.Extensions.Http;
-using Uno.Extensions.Localization;
 using Uno.Extensions.Logging;
 using Uno.Extensions.Navigation;
 using Uno.Extensions.Navigation.Regions;

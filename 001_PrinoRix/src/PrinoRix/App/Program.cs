@@ -30,6 +30,8 @@ internal class Program
 		=> UnoPlatformHostBuilder.Create().App(() => new App()).UseX11().Build().Run();
 }
 
+// Uno.Extensions.Core's key equality generator emits this same provider into the build, so this copy is not compiled.
+#if false
 [EditorBrowsable(EditorBrowsableState.Never)]
 [GeneratedCode("KeyEqualityGenerationTool", "1")]
 internal sealed class __KeyEqualityProvider : global::Uno.Extensions.Equality.IKeyEqualityProvider
@@ -58,4 +60,5 @@ internal sealed class __KeyEqualityProvider : global::Uno.Extensions.Equality.IK
 		return null;
 	}
 }
+#endif
 #pragma warning restore CA1007 // Use generics where appropriate

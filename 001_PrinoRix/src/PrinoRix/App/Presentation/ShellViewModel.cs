@@ -27,9 +27,3 @@ public class ShellViewModel : BindableViewModelBase
 
     public ShellModel Model { get; }
 }
-
-partial record ShellModel
-{
-    // Back reference set by the view model (MVUX generates this member into each model).
-    internal BindableViewModelBase? __reactiveBindableViewModel;
-}

@@ -17,7 +17,7 @@ public class HexColorToBrushConverter : IValueConverter
         }
         return hex.Length == 8 && uint.TryParse(hex, System.Globalization.NumberStyles.HexNumber, null, out var argb)
             ? new SolidColorBrush(Color.FromArgb((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb))
-            : new SolidColorBrush(Colors.Transparent);
+            : new SolidColorBrush(Microsoft.UI.Colors.Transparent);
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, string language)

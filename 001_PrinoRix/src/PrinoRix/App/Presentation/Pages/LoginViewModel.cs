@@ -89,9 +89,3 @@ public class LoginViewModel : BindableViewModelBase
     private static IAsyncCommand NewCommand(string name, Func<CancellationToken, ValueTask> execute, SourceContext ctx)
         => new AsyncCommand(name, new CommandConfig[] { new() { Execute = async (_, ct) => await execute(ct) } }, Command.DefaultErrorHandler, ctx);
 }
-
-partial record LoginModel
-{
-    // Back reference set by the view model (MVUX generates this member into each model).
-    internal BindableViewModelBase? __reactiveBindableViewModel;
-}

@@ -87,9 +87,3 @@ public class RegisterViewModel : BindableViewModelBase
     private static IAsyncCommand NewCommand(string name, Func<CancellationToken, ValueTask> execute, SourceContext ctx)
         => new AsyncCommand(name, new CommandConfig[] { new() { Execute = async (_, ct) => await execute(ct) } }, Command.DefaultErrorHandler, ctx);
 }
-
-partial class RegisterModel
-{
-    // Back reference set by the view model (MVUX generates this member into each model).
-    internal BindableViewModelBase? __reactiveBindableViewModel;
-}

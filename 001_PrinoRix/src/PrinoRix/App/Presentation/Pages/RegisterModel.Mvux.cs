@@ -1,0 +1,9 @@
+// MVUX part of RegisterModel: stands in for what the Uno.Extensions.Reactive generator adds to a model,
+// written from its caller (RegisterViewModel sets this back reference).
+namespace PrinoRix.App.Presentation.Pages;
+
+partial class RegisterModel
+{
+    /// <summary>The view model that wraps this model.</summary>
+    internal global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase? __reactiveBindableViewModel;
+}

@@ -1,0 +1,139 @@
+using PrinoRix.App.Presentation;
+using PrinoRix.App.Presentation.Pages;
+using PrinoRix.Tests.Api;
+using Xunit;
+
+namespace PrinoRix.Tests.Jobs.Start;
+
+/// <summary>
+/// Start, sign-in, registration, main shell and sign-out, through the models as the app joins them,
+/// against the backend stand-in. One class: the runs share the stored tokens.
+/// </summary>
+public sealed class StartJobsTests : IAsyncLifetime
+{
+    private const string Email = "new.user@example.com";
+    private ApiServer _server = null!;
+
+    public async Task InitializeAsync()
+    {
+        _server = await ApiServer.StartAsync();
+        using var app = new AppServices(_server);
+        await app.Tokens.ClearTokensAsync();
+    }
+
+    public async Task DisposeAsync() => await _server.DisposeAsync();
+
+    [Fact]
+    public async Task Register_RefusesMismatchedPasswords_ThenCreatesTheAccount()
+    {
+        using var app = new AppServices(_server);
+        var navigator = new RecordingNavigator();
+        var register = app.Create<RegisterModel>(navigator);
+        await register.Username.SetAsync("newuser");
+        await register.Email.SetAsync(Email);
+        await register.Password.SetAsync(ApiServer.Password);
+        await register.ConfirmPassword.SetAsync("something-else");
+        await register.HasAgreedToTerms.SetAsync(true);
+
+        Assert.False(await register.CanRegister);
+        await register.Register(default);
+        Assert.Equal("Passwords do not match.", await register.ErrorMessage);
+
+        await register.ConfirmPassword.SetAsync(ApiServer.Password);
+        Assert.True(await register.CanRegister);
+        await register.Register(default);
+
+        Assert.Equal("Account created successfully!", await register.SuccessMessage);
+        Assert.Equal([(typeof(LoginModel), "")], navigator.Requests);
+    }
+
+    [Fact]
+    public async Task Login_WrongPasswordShowsError_UnconfirmedAsksForCode_RightCodeOpensMainShell()
+    {
+        using var app = new AppServices(_server);
+        var navigator = new RecordingNavigator();
+        await app.Auth.RegisterAsync("newuser", Email, ApiServer.Password, ApiServer.Password);
+        var login = app.Create<LoginModel>(navigator);
+        await login.Email.SetAsync(Email);
+
+        await login.Password.SetAsync("wrong-password");
+        await login.Login(default);
+        Assert.Equal("Invalid email or password.", await login.ErrorMessage);
+
+        await login.Password.SetAsync(ApiServer.Password);
+        await login.Login(default);
+        Assert.True(await login.ShowConfirmationUI);
+        Assert.Empty(await login.ErrorMessage);
+
+        await login.ConfirmationCode.SetAsync("000000" == _server.CodeFor(Email) ? "111111" : "000000");
+        await login.ConfirmEmail(default);
+        Assert.Equal("The confirmation code is not valid.", await login.ErrorMessage);
+        Assert.Empty(navigator.Requests);
+
+        await login.ConfirmationCode.SetAsync(_server.CodeFor(Email));
+        await login.ConfirmEmail(default);
+
+        Assert.Equal([(typeof(MainShellModel), Qualifiers.ClearBackStack)], navigator.Requests);
+        Assert.True(app.Auth.IsAuthenticated);
+    }
+
+    [Fact]
+    public async Task Start_RestoresTheStoredSession_AndAfterSignOutFallsBackToLogin()
+    {
+        await _server.SignUpAsync(Email);
+        using (var firstRun = new AppServices(_server))
+        {
+            var login = firstRun.Create<LoginModel>(new RecordingNavigator(), Email);
+            await login.Password.SetAsync(ApiServer.Password);
+            await login.Login(default);
+        }
+
+        using var nextRun = new AppServices(_server);
+        Assert.True(await nextRun.Auth.RefreshAsync());
+        Assert.Equal(Email, nextRun.Auth.CurrentUser?.Email);
+
+        await nextRun.Auth.LogoutAsync();
+        using var lastRun = new AppServices(_server);
+        Assert.False(await lastRun.Auth.RefreshAsync());
+    }
+
+    [Fact]
+    public async Task SignOut_FromSettings_GoesToLoginOnce_WithTheBackStackCleared()
+    {
+        await _server.SignUpAsync(Email);
+        using var app = new AppServices(_server);
+        await app.Auth.LoginAsync(Email, ApiServer.Password);
+        var root = new RecordingNavigator();
+        var shell = app.Create<ShellViewModel>(root);
+        // A main shell from an earlier sign-in and the current one, as the app leaves them behind.
+        var shells = new[] { app.Create<MainShellViewModel>(new RecordingNavigator()), app.Create<MainShellViewModel>(new RecordingNavigator()) };
+        var settings = app.Create<SettingsModel>(new RecordingNavigator(), new NoThemeService());
+
+        await settings.Logout(default);
+        await Task.Delay(100);
+
+        Assert.Equal([(typeof(LoginModel), Qualifiers.ClearBackStack)], root.Requests);
+        Assert.False(app.Auth.IsAuthenticated);
+        Assert.Null(await app.Tokens.GetRefreshTokenAsync());
+    }
+
+    [Theory]
+    [InlineData("NavigateToDashboard", typeof(DashboardModel))]
+    [InlineData("NavigateToSearch", typeof(SearchModel))]
+    [InlineData("NavigateToMedia", typeof(MediaModel))]
+    [InlineData("NavigateToReports", typeof(ReportsModel))]
+    [InlineData("NavigateToSettings", typeof(SettingsModel))]
+    public async Task MainShellTabs_NavigateInTheContentRegion(string tab, Type page)
+    {
+        await _server.SignUpAsync(Email);
+        using var app = new AppServices(_server);
+        await app.Auth.LoginAsync(Email, ApiServer.Password);
+        var navigator = new RecordingNavigator();
+        var shell = app.Create<MainShellViewModel>(navigator);
+
+        ((System.Windows.Input.ICommand)shell.GetType().GetProperty(tab)!.GetValue(shell)!).Execute(null);
+        await Task.Delay(100);
+
+        Assert.Equal([(page, Qualifiers.Nested)], navigator.Requests);
+    }
+}
