@@ -28,7 +28,7 @@ public static class NavigationHostBuilderExtensions
 		});
 
 	/// <summary>
-	/// Builds the host, shows a <typeparamref name="TShell"/> as the window's content (its region is its
+	/// Builds and starts the host, shows a <typeparamref name="TShell"/> as the window's content (its region is its
 	/// IContentControlProvider.ContentControl or a Region.Attached host in it), activates the window, then hands
 	/// <paramref name="initialNavigate"/> the services and the shell's navigator.
 	/// </summary>
@@ -36,6 +36,7 @@ public static class NavigationHostBuilderExtensions
 		where TShell : FrameworkElement, new()
 	{
 		var host = builder.Build();
+		await host.StartAsync();
 		var shell = new TShell();
 		if (shell is IContentControlProvider provider)
 		{

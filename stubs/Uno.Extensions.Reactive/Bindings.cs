@@ -13,8 +13,8 @@ using Uno.Extensions.Reactive.Sources;
 
 namespace Uno.Extensions.Reactive.Bindings
 {
-	/// <summary>Names the model a generated view model wraps.</summary>
-	[AttributeUsage(AttributeTargets.Class)]
+	/// <summary>Names the model a generated view model wraps (repeated on each part of a partial view model).</summary>
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class BindableAttribute(Type modelType) : Attribute
 	{
 		public Type ModelType { get; } = modelType;
@@ -43,11 +43,11 @@ namespace Uno.Extensions.Reactive.Bindings
 
 		/// <summary>An empty or null name tells bindings that every property may have changed.</summary>
 		protected void RaisePropertyChanged(string? propertyName)
-			=> Dispatch(() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName)));
+			=> Dispatch(() => RaisePropertyChangedNow(propertyName));
 
 		internal void Dispatch(Action action) => UiThread.Run(_dispatcher, action);
 
-		internal void RaisePropertyChangedNow(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+		internal void RaisePropertyChangedNow(string? propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
 		// Hot reload (a new model swapped into a live view model) is not part of this stand-in:
 		// FeedConfiguration.EffectiveHotReload is None, so nothing calls __Reactive_UpdateModel and

@@ -15,6 +15,23 @@ public partial class MaterialToolkitTheme : ResourceDictionary
     private const string StylesSource = "ms-appx:///Uno.Toolkit.WinUI.Material/Themes/MaterialStyles.xaml";
     private static readonly string[] Themes = ["Light", "Dark"];
 
+    /// <summary>
+    /// The toolkit TabBarItem's lightweight-styling keys, given Material roles: the selected tab
+    /// sits on the secondary container.
+    /// </summary>
+    private static readonly (string Key, string Brush)[] TabBarItemBrushes =
+    [
+        ("TabBarItemForeground", "OnSurfaceVariantBrush"),
+        ("TabBarItemForegroundPointerOver", "OnSurfaceBrush"),
+        ("TabBarItemForegroundPressed", "OnSurfaceBrush"),
+        ("TabBarItemBackgroundSelected", "SecondaryContainerBrush"),
+        ("TabBarItemBackgroundSelectedPointerOver", "SecondaryContainerBrush"),
+        ("TabBarItemBackgroundSelectedPressed", "SecondaryContainerBrush"),
+        ("TabBarItemForegroundSelected", "OnSecondaryContainerBrush"),
+        ("TabBarItemForegroundSelectedPointerOver", "OnSecondaryContainerBrush"),
+        ("TabBarItemForegroundSelectedPressed", "OnSecondaryContainerBrush"),
+    ];
+
     private string? _colorOverrideSource;
 
     public MaterialToolkitTheme()
@@ -62,6 +79,10 @@ public partial class MaterialToolkitTheme : ResourceDictionary
                         themeDictionary[key[..^"Color".Length] + "Brush"] = new SolidColorBrush(color);
                     }
                 }
+            }
+            foreach (var (key, brush) in TabBarItemBrushes)
+            {
+                themeDictionary[key] = themeDictionary[brush];
             }
             ThemeDictionaries[theme] = themeDictionary;
         }

@@ -76,6 +76,8 @@ public partial class App : Application
                 )
                 // Navigation support for Toolkit
                 .UseToolkitNavigation()
+                // IThemeService for the Settings theme choice
+                .UseThemeSwitching()
                 .ConfigureServices((context, services) =>
                 {
                     // UI test mode: when launched with --uitest, use a simple HttpClient-based API client

@@ -9,20 +9,21 @@ namespace PrinoRix.Tests.Jobs.Start;
 
 /// <summary>
 /// The sign-in services joined as App.OnLaunched joins them (API client behind the auth handler,
-/// token storage, authentication service and guard), against the backend stand-in. Each instance is
-/// one run of the app; runs share the stored tokens as the app's local settings do.
+/// authentication service and guard), against the backend stand-in. Each instance is one run of the
+/// app; runs given the same <see cref="MemoryTokenStorage"/> share the stored tokens, as the app's
+/// local settings do (those need a packaged app, which a test run is not).
 /// </summary>
 internal sealed class AppServices : IDisposable
 {
     private readonly ServiceProvider _provider;
 
-    public AppServices(ApiServer server)
+    public AppServices(ApiServer server, MemoryTokenStorage tokens)
     {
         var services = new ServiceCollection().AddLogging();
         services.AddHttpClient<IPrinoRixApiClient, PrinoRixApiClient>(client => client.BaseAddress = server.BaseAddress)
             .AddHttpMessageHandler<AuthenticatedHttpHandler>();
         services.AddTransient<AuthenticatedHttpHandler>();
-        services.AddSingleton<ITokenStorageService, TokenStorageService>();
+        services.AddSingleton<ITokenStorageService>(tokens);
         services.AddSingleton<IAuthenticationService, AuthenticationService>();
         services.AddSingleton<IAuthenticationGuard, AuthenticationGuard>();
         services.AddSingleton<Func<Task<bool>>>(sp => () => sp.GetRequiredService<IAuthenticationService>().RefreshAsync());
@@ -30,8 +31,6 @@ internal sealed class AppServices : IDisposable
     }
 
     public IAuthenticationService Auth => _provider.GetRequiredService<IAuthenticationService>();
-
-    public ITokenStorageService Tokens => _provider.GetRequiredService<ITokenStorageService>();
 
     public T Create<T>(INavigator navigator, params object[] args)
         => ActivatorUtilities.CreateInstance<T>(_provider, [navigator, .. args]);
@@ -64,4 +63,23 @@ internal sealed class NoThemeService : Uno.Extensions.Toolkit.IThemeService
     public event EventHandler<Uno.Extensions.Toolkit.AppTheme>? ThemeChanged { add { } remove { } }
     public Task<bool> SetThemeAsync(Uno.Extensions.Toolkit.AppTheme theme) => throw new NotSupportedException();
     public Task InitializeAsync() => Task.CompletedTask;
+}
+
+/// <summary>The token store of one device: tokens and their expiry, kept in memory.</summary>
+internal sealed class MemoryTokenStorage : ITokenStorageService
+{
+    public string? Access, Refresh;
+    public DateTime ExpiresAt;
+
+    public Task SaveTokensAsync(string accessToken, string refreshToken, int expiresIn)
+    {
+        (Access, Refresh, ExpiresAt) = (accessToken, refreshToken, DateTime.UtcNow.AddSeconds(expiresIn));
+        return Task.CompletedTask;
+    }
+
+    public Task<string?> GetAccessTokenAsync() => Task.FromResult(Access);
+    public Task<string?> GetRefreshTokenAsync() => Task.FromResult(Refresh);
+    public Task<bool> IsAccessTokenExpiredAsync() => Task.FromResult(DateTime.UtcNow.AddSeconds(30) >= ExpiresAt);
+    public Task ClearTokensAsync() { Access = Refresh = null; return Task.CompletedTask; }
+    public Task<bool> HasTokensAsync() => Task.FromResult(Access is not null || Refresh is not null);
 }

@@ -12,21 +12,17 @@ namespace PrinoRix.Tests.Jobs.Start;
 public sealed class StartJobsTests : IAsyncLifetime
 {
     private const string Email = "new.user@example.com";
+    private readonly MemoryTokenStorage _tokens = new();
     private ApiServer _server = null!;
 
-    public async Task InitializeAsync()
-    {
-        _server = await ApiServer.StartAsync();
-        using var app = new AppServices(_server);
-        await app.Tokens.ClearTokensAsync();
-    }
+    public async Task InitializeAsync() => _server = await ApiServer.StartAsync();
 
     public async Task DisposeAsync() => await _server.DisposeAsync();
 
     [Fact]
     public async Task Register_RefusesMismatchedPasswords_ThenCreatesTheAccount()
     {
-        using var app = new AppServices(_server);
+        using var app = new AppServices(_server, _tokens);
         var navigator = new RecordingNavigator();
         var register = app.Create<RegisterModel>(navigator);
         await register.Username.SetAsync("newuser");
@@ -50,7 +46,7 @@ public sealed class StartJobsTests : IAsyncLifetime
     [Fact]
     public async Task Login_WrongPasswordShowsError_UnconfirmedAsksForCode_RightCodeOpensMainShell()
     {
-        using var app = new AppServices(_server);
+        using var app = new AppServices(_server, _tokens);
         var navigator = new RecordingNavigator();
         await app.Auth.RegisterAsync("newuser", Email, ApiServer.Password, ApiServer.Password);
         var login = app.Create<LoginModel>(navigator);
@@ -65,12 +61,13 @@ public sealed class StartJobsTests : IAsyncLifetime
         Assert.True(await login.ShowConfirmationUI);
         Assert.Empty(await login.ErrorMessage);
 
-        await login.ConfirmationCode.SetAsync("000000" == _server.CodeFor(Email) ? "111111" : "000000");
+        var code = _server.CodeFor(Email);
+        await login.ConfirmationCode.SetAsync(code == "000000" ? "000001" : "000000");
         await login.ConfirmEmail(default);
         Assert.Equal("The confirmation code is not valid.", await login.ErrorMessage);
         Assert.Empty(navigator.Requests);
 
-        await login.ConfirmationCode.SetAsync(_server.CodeFor(Email));
+        await login.ConfirmationCode.SetAsync(code);
         await login.ConfirmEmail(default);
 
         Assert.Equal([(typeof(MainShellModel), Qualifiers.ClearBackStack)], navigator.Requests);
@@ -81,19 +78,19 @@ public sealed class StartJobsTests : IAsyncLifetime
     public async Task Start_RestoresTheStoredSession_AndAfterSignOutFallsBackToLogin()
     {
         await _server.SignUpAsync(Email);
-        using (var firstRun = new AppServices(_server))
+        using (var firstRun = new AppServices(_server, _tokens))
         {
             var login = firstRun.Create<LoginModel>(new RecordingNavigator(), Email);
             await login.Password.SetAsync(ApiServer.Password);
             await login.Login(default);
         }
 
-        using var nextRun = new AppServices(_server);
+        using var nextRun = new AppServices(_server, _tokens);
         Assert.True(await nextRun.Auth.RefreshAsync());
         Assert.Equal(Email, nextRun.Auth.CurrentUser?.Email);
 
         await nextRun.Auth.LogoutAsync();
-        using var lastRun = new AppServices(_server);
+        using var lastRun = new AppServices(_server, _tokens);
         Assert.False(await lastRun.Auth.RefreshAsync());
     }
 
@@ -101,20 +98,20 @@ public sealed class StartJobsTests : IAsyncLifetime
     public async Task SignOut_FromSettings_GoesToLoginOnce_WithTheBackStackCleared()
     {
         await _server.SignUpAsync(Email);
-        using var app = new AppServices(_server);
+        using var app = new AppServices(_server, _tokens);
         await app.Auth.LoginAsync(Email, ApiServer.Password);
-        var root = new RecordingNavigator();
-        var shell = app.Create<ShellViewModel>(root);
-        // A main shell from an earlier sign-in and the current one, as the app leaves them behind.
-        var shells = new[] { app.Create<MainShellViewModel>(new RecordingNavigator()), app.Create<MainShellViewModel>(new RecordingNavigator()) };
-        var settings = app.Create<SettingsModel>(new RecordingNavigator(), new NoThemeService());
+        var navigator = new RecordingNavigator();
+        var shell = app.Create<ShellViewModel>(navigator);
+        // A main shell left from an earlier sign-in and the current one.
+        var mainShells = new[] { app.Create<MainShellViewModel>(navigator), app.Create<MainShellViewModel>(navigator) };
+        var settings = app.Create<SettingsModel>(navigator, new NoThemeService());
 
         await settings.Logout(default);
         await Task.Delay(100);
 
-        Assert.Equal([(typeof(LoginModel), Qualifiers.ClearBackStack)], root.Requests);
+        Assert.Equal([(typeof(LoginModel), Qualifiers.ClearBackStack)], navigator.Requests);
         Assert.False(app.Auth.IsAuthenticated);
-        Assert.Null(await app.Tokens.GetRefreshTokenAsync());
+        Assert.Null(_tokens.Refresh);
     }
 
     [Theory]
@@ -126,7 +123,7 @@ public sealed class StartJobsTests : IAsyncLifetime
     public async Task MainShellTabs_NavigateInTheContentRegion(string tab, Type page)
     {
         await _server.SignUpAsync(Email);
-        using var app = new AppServices(_server);
+        using var app = new AppServices(_server, _tokens);
         await app.Auth.LoginAsync(Email, ApiServer.Password);
         var navigator = new RecordingNavigator();
         var shell = app.Create<MainShellViewModel>(navigator);

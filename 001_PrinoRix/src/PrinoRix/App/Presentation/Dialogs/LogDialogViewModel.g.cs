@@ -19,7 +19,6 @@ using Uno.Extensions.Reactive.Config;
 using Uno.Extensions.Reactive.Commands;
 using Uno.Extensions.Reactive;
 using Uno.Extensions.Navigation;
-using PrinoRix.App.Presentation.Models;
 using PrinoRix.App.Presentation.Dialogs;
 namespace PrinoRix.App.Presentation.Dialogs
 {
@@ -122,7 +121,7 @@ namespace PrinoRix.App.Presentation.Dialogs
 
 		}
 
-		protected override (global::System.Type Type, string? Name, object? Value)[]? __Reactive_GetModelArguments() 
+		protected override (global::System.Type type, string? name, object? value)[]? __Reactive_GetModelArguments() 
 			=> __reactiveModelArgs ?? base.__Reactive_GetModelArguments();
 
 		/// <inheritdoc />

@@ -5,7 +5,6 @@ using System.Linq;
 using PrinoRix.App.Services.Authentication;
 using PrinoRix.App.Services.LogEntryTypes;
 using PrinoRix.App.Services.Logs;
-using PrinoRix.App.Services.Navigation;
 using PrinoRix.App.Shared.Services.Api;
 using PrinoRix.App.Shared.Services.Api.Models;
 using Microsoft.Extensions.Logging;

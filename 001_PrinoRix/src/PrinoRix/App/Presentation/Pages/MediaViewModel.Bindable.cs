@@ -126,7 +126,7 @@ public class MediaViewModel: global::Uno.Extensions.Reactive.Bindings.BindableVi
 #region Model Argument Builder
 
 	/// <inheritdoc />
-	protected override (global::System.Type Type, string Name, object? Argument)[] __Reactive_GetModelArguments() => this.__reactiveModelArgs ?? base.__Reactive_GetModelArguments();
+	protected override (global::System.Type type, string name, object? value)[] __Reactive_GetModelArguments() => this.__reactiveModelArgs ?? base.__Reactive_GetModelArguments();
 #endregion
 #region IUpdateModelBindable
 

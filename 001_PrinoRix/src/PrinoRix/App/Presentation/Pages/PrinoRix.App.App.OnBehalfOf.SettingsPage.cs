@@ -35,7 +35,7 @@ public class SettingsViewModel: global::Uno.Extensions.Reactive.Bindings.Bindabl
 	private (global::System.Type type, string name, object obj)[]? __reactiveModelArgs;
 	[global::System.Diagnostics.DebuggerStepThrough]
 	[global::System.CodeDom.Compiler.GeneratedCode("ViewModelGenTool_3", "3")]
-	protected override (global::System.Type type, string name, object obj)[] __Reactive_GetModelArguments()
+	protected override (global::System.Type type, string name, object value)[] __Reactive_GetModelArguments()
 	{
 		// A null array means the arguments were never recorded, so the base implementation decides
 		// which arguments rebuild the model.

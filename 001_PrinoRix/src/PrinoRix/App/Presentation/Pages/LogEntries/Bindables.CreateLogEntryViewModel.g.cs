@@ -19,7 +19,7 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
 			[global::System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(global::System.Runtime.CompilerServices.AsyncValueTaskMethodBuilder))]
 			public async global::System.Threading.Tasks.ValueTask AddPendingMedia(object? reactive_commandParameter, global::System.Threading.CancellationToken reactive_ct)
 			{
-				await this.model.AddPendingMedia((global::PrinoRix.App.Domain.PendingMediaFile)reactive_commandParameter, reactive_ct);
+				await this.model.AddPendingMedia((global::PrinoRix.App.Presentation.Pages.LogEntries.PendingMediaFile)reactive_commandParameter, reactive_ct);
 			}
 
 			#endregion
@@ -28,7 +28,7 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
 			[global::System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(global::System.Runtime.CompilerServices.AsyncValueTaskMethodBuilder))]
 			public async global::System.Threading.Tasks.ValueTask RemovePendingMedia(object? reactive_commandParameter, global::System.Threading.CancellationToken reactive_ct)
 			{
-				await this.model.RemovePendingMedia((global::PrinoRix.App.Domain.PendingMediaFile)reactive_commandParameter, reactive_ct);
+				await this.model.RemovePendingMedia((global::PrinoRix.App.Presentation.Pages.LogEntries.PendingMediaFile)reactive_commandParameter, reactive_ct);
 			}
 
 			#endregion
@@ -37,7 +37,7 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
 			[global::System.Runtime.CompilerServices.AsyncMethodBuilder(typeof(global::System.Runtime.CompilerServices.AsyncValueTaskMethodBuilder))]
 			public async global::System.Threading.Tasks.ValueTask CreateSubmit(global::System.Threading.CancellationToken reactive_ct)
 			{
-				await this.model.CreateSubmit(reactive_ct);
+				await this.model.SaveEntry(reactive_ct);
 			}
 
 			#endregion

@@ -8,6 +8,7 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
     [Bindable(typeof(CreateLogEntryModel))]
     public partial class CreateLogEntryViewModel : BindableViewModelBase  
     {
+        private CreateLogEntryModel model => Model;
         public async ValueTask LoadedAsync(CancellationToken reactive_ct)
         {
             await ((dynamic)model).ToggleFormExpanded(reactive_ct);
