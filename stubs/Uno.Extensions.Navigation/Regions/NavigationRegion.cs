@@ -76,8 +76,9 @@ internal sealed class NavigationRegion(IServiceProvider services, Routes routes,
 		}
 	}
 
-	public Task GoBackAsync(object? result)
+	public async Task GoBackAsync(object? result)
 	{
+		await OnUiThreadAsync();
 		if (_dialog is not null)
 		{
 			_current!.Result.TrySetResult(result);
@@ -90,15 +91,13 @@ internal sealed class NavigationRegion(IServiceProvider services, Routes routes,
 		}
 		else if (_parent is not null)
 		{
-			return _parent.GoBackAsync(result);
+			await _parent.GoBackAsync(result);
 		}
-		return Task.CompletedTask;
 	}
 
 	private async Task<Task<object?>?> NavigateAsync(ViewMap map, string qualifier, object? data)
 	{
-		// A view model built by the navigation under way may navigate from its constructor: that comes after.
-		await Task.Yield();
+		await OnUiThreadAsync();
 		if (qualifier == Qualifiers.Dialog || map.View!.IsAssignableTo(typeof(ContentDialog)))
 		{
 			return CreateRegion().ShowDialog(map, data);
@@ -111,6 +110,17 @@ internal sealed class NavigationRegion(IServiceProvider services, Routes routes,
 			: qualifier == Qualifiers.Nested || _frame is null ? await ChildAsync()
 			: this;
 		return target.Show(map, data, clearBackStack: qualifier == Qualifiers.ClearBackStack);
+	}
+
+	/// <summary>
+	/// Continues on the UI thread once the work queued there is done: models call from any thread, and a view model built by
+	/// the navigation under way may navigate from its constructor, which must come after.
+	/// </summary>
+	private Task OnUiThreadAsync()
+	{
+		var queued = new TaskCompletionSource();
+		Root._shell!.DispatcherQueue.TryEnqueue(queued.SetResult);
+		return queued.Task;
 	}
 
 	/// <summary>The region held by the current view, once it is loaded; this one when the view holds none.</summary>

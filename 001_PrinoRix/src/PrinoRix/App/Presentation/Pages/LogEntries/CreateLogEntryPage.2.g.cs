@@ -8,8 +8,6 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
 {
     public sealed partial class CreateLogEntryPage : Page
     {
-        private static T Resource<T>(string key) => (T)Application.Current.Resources[key];
-
         private static Binding VisibilityBinding(string path, string converterKey) => new Binding
         {
             Path = new PropertyPath(path),

@@ -1,5 +1,4 @@
 using PrinoRix.App.Services;
-using PrinoRix.App.Shared.ViewModels;
 using Microsoft.Extensions.Logging;
 using Microsoft.UI.Input;
 using Microsoft.UI.Xaml;

@@ -9,7 +9,6 @@ using Microsoft.UI.Xaml.Input;
 using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Microsoft.UI.Xaml.Shapes;
-using PrinoRix.App.Domain.Interfaces;
 
 namespace PrinoRix.App.Presentation.Pages.LogEntries;
 
@@ -18,13 +17,6 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries;
 /// </summary>
 public sealed partial class CreateLogEntryPage : Page
 {
-    /// <summary>
-    /// Throws when the key is missing from the application resources (KeyNotFoundException) or the
-    /// resource is not a T (InvalidCastException), so every key used below must exist in the app's
-    /// merged dictionaries with a matching type.
-    /// </summary>
-    private static T Resource<T>(string key) => (T)Application.Current.Resources[key];
-
     /// <summary>
     /// The binding has no Source, so it resolves against the element's DataContext, which must
     /// expose the named boolean property for the converter to map.
