@@ -3,6 +3,7 @@
 using System.Runtime.CompilerServices;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
+using Microsoft.UI.Dispatching;
 using Uno.Extensions.Navigation.Binder;
 
 namespace Uno.Extensions.Navigation.Regions;
@@ -113,14 +114,22 @@ internal sealed class NavigationRegion(IServiceProvider services, Routes routes,
 	}
 
 	/// <summary>
-	/// Continues on the UI thread once the work queued there is done: models call from any thread, and a view model built by
-	/// the navigation under way may navigate from its constructor, which must come after.
+	/// Awaited, continues on the UI thread once the work queued there is done: models call from any thread, and a view model
+	/// built by the navigation under way may navigate from its constructor, which must come after.
 	/// </summary>
-	private Task OnUiThreadAsync()
+	private UiThread OnUiThreadAsync() => new(Root._shell!.DispatcherQueue);
+
+	private readonly struct UiThread(DispatcherQueue queue) : INotifyCompletion
 	{
-		var queued = new TaskCompletionSource();
-		Root._shell!.DispatcherQueue.TryEnqueue(queued.SetResult);
-		return queued.Task;
+		public bool IsCompleted => false;
+
+		public UiThread GetAwaiter() => this;
+
+		public void OnCompleted(Action continuation) => queue.TryEnqueue(() => continuation());
+
+		public void GetResult()
+		{
+		}
 	}
 
 	/// <summary>The region held by the current view, once it is loaded; this one when the view holds none.</summary>

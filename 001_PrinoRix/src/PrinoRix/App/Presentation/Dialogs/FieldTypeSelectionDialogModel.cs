@@ -11,7 +11,7 @@ namespace PrinoRix.App.Presentation.Dialogs;
 /// Model for the Field Type Selection dialog.
 /// </summary>
 [ReactiveBindable]
-public record FieldTypeSelectionDialogModel
+public partial record FieldTypeSelectionDialogModel
 {
     private readonly INavigator _navigator;
 

@@ -12,7 +12,7 @@ namespace PrinoRix.App.Presentation.Dialogs;
 /// structured sections and handles on-demand export via the API.
 /// </summary>
 [ReactiveBindable]
-public record ReportViewerDialogModel
+public partial record ReportViewerDialogModel
 {
     private readonly INavigator _navigator;
     private readonly IPrinoRixApiClient _apiClient;
@@ -233,7 +233,7 @@ public record ReportViewerDialogModel
         if (totalEntries > maxEntries)
         {
             entries.Add(new ReportEntryItem(
-                    Date: string.Empty,
+                    DateLabel: string.Empty,
                     Title: $"… and {totalEntries - maxEntries} more entries",
                     TypeName: string.Empty,
                     Tags: string.Empty,

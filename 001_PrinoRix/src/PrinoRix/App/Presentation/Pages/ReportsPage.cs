@@ -13,7 +13,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Media.Animation;
 using Uno;
 using Uno.UI;
-using Uno.UI.Toolkit;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Input;
@@ -89,7 +88,7 @@ namespace PrinoRix.App.Presentation.Pages
             base.OnNavigatedTo(e);
             // The as-cast leaves Model null when the data context is not a ReportsModel, so
             // bindings on Model must tolerate null until a matching context arrives.
-            Model = DataContext as ReportsModel;
+            Model = (DataContext as ReportsViewModel)?.Model;
         }
 
         /// <summary>

@@ -250,7 +250,7 @@ namespace PrinoRix.App.Presentation.Pages
             var reportsRepeater = new ItemsRepeater
             {
                 Layout = new StackLayout { Spacing = 12 },
-                ItemTemplate = new DataTemplate(() => CreateReportItem()),
+                ItemTemplate = new DataTemplate(() => CreateReportItem(this)),
             };
             AutomationProperties.SetAutomationId(reportsRepeater, "ReportsListView");
             reportsRepeater.SetBinding(ItemsRepeater.ItemsSourceProperty, new Binding { Path = new PropertyPath("GeneratedReports") });
@@ -313,7 +313,7 @@ namespace PrinoRix.App.Presentation.Pages
         /// Called once for each item the repeater realizes. Every binding here resolves against
         /// that item's data context, not the page's.
         /// </summary>
-        private static UIElement CreateReportItem()
+        private static UIElement CreateReportItem(Page page)
         {
             var itemGrid = new Grid();
             itemGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
@@ -351,12 +351,17 @@ namespace PrinoRix.App.Presentation.Pages
             // Column 1 is auto-sized, so the actions keep their natural width at the right and the
             // info panel takes the remaining star width.
             Grid.SetColumn(actionsPanel, 1);
-            var copyButton = new Button { Content = "Copy" };
-            copyButton.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new Binding { Path = new PropertyPath("CopyToClipboard") });
-            // An empty binding passes the item's own data context, the report being shown, as the
-            // command parameter.
-            copyButton.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new Binding());
-            actionsPanel.Children.Add(copyButton);
+            // The row's actions are commands of the page's view model, as in the generated item
+            // template (uno-xamlruntime.ReportsPage.uno.g.cs).
+            foreach (var (text, command) in new[] { ("View", "ShowReport"), ("MD", "ExportMarkdown"), ("PDF", "ExportPdf"), ("Delete", "DeleteReport") })
+            {
+                var button = new Button { Content = text };
+                button.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandProperty, new Binding { Path = new PropertyPath("DataContext." + command), Source = page });
+                // An empty binding passes the item's own data context, the report being shown, as the
+                // command parameter.
+                button.SetBinding(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase.CommandParameterProperty, new Binding());
+                actionsPanel.Children.Add(button);
+            }
             itemHeaderGrid.Children.Add(actionsPanel);
 
             itemGrid.Children.Add(itemHeaderGrid);

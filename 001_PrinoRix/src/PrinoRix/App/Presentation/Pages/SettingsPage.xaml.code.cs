@@ -349,17 +349,18 @@ public sealed partial class SettingsPage : Page
         return Card(
             12,
             Styled(new TextBlock { Text = "Legal" }, "TitleMedium"),
-            LegalLink("Terms of Service"),
-            LegalLink("Privacy Policy"),
-            LegalLink("Imprint"),
+            LegalLink("Terms of Service", "terms-of-service"),
+            LegalLink("Privacy Policy", "privacy-policy"),
+            LegalLink("Imprint", "imprint"),
             disclaimer);
     }
 
-    private HyperlinkButton LegalLink(string content)
+    private HyperlinkButton LegalLink(string content, string document)
     {
         var link = new HyperlinkButton
         {
             Content = content,
+            Tag = document,
             HorizontalAlignment = HorizontalAlignment.Left,
         };
         link.Click += OnLegalLinkClick;
@@ -486,13 +487,19 @@ public sealed partial class SettingsPage : Page
     /// Because this is an async void event handler, any exception that escaped it could not be
     /// observed by the caller. LaunchLegalLinkAsync catches every exception, so none escapes from
     /// here. The link opens only when the sender is a HyperlinkButton whose Tag is a string that
-    /// parses as an absolute URI. In every other case the handler returns without doing anything.
+    /// parses as an absolute URI. Any other string Tag is a legal document key, shown in
+    /// LegalTextDialog through ShowDocumentDialog.
     /// </summary>
     private async void OnLegalLinkClick(object sender, RoutedEventArgs e)
     {
-        if (sender is not HyperlinkButton { Tag: string urlValue } ||
-            !Uri.TryCreate(urlValue, UriKind.Absolute, out var uri))
+        if (sender is not HyperlinkButton { Tag: string urlValue })
         {
+            return;
+        }
+
+        if (!Uri.TryCreate(urlValue, UriKind.Absolute, out var uri))
+        {
+            await ShowDocumentDialog(urlValue);
             return;
         }
 

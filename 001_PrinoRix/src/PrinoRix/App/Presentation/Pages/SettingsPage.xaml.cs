@@ -19,17 +19,17 @@ public sealed partial class SettingsPage : Page
     /// </summary>
     private async void OpenTerms_Click(object sender, RoutedEventArgs e)
     {
-        // The key must match the name ShowLegalDialogAsync expects for the terms text.
-        await ShowLegalDialogAsync("terms-of-service");
+        // The key must match the name ShowDocumentDialog expects for the terms text.
+        await ShowDocumentDialog("terms-of-service");
     }
 
     private async void OpenPrivacyPolicy_Click(object sender, RoutedEventArgs e)
     {
-        await ShowLegalDialogAsync("privacy-policy");
+        await ShowDocumentDialog("privacy-policy");
     }
 
     private async void OpenImprint_Click(object sender, RoutedEventArgs e)
     {
-        await ShowLegalDialogAsync("imprint");
+        await ShowDocumentDialog("imprint");
     }
 }

@@ -4,7 +4,6 @@ using Uno.Extensions.Reactive.Bindings;
 
 namespace PrinoRix.App.Presentation.Pages.LogEntries
 {
-    [System.CodeDom.Compiler.GeneratedCode("ViewModelGenTool_3", "3")]
     [Bindable(typeof(CreateLogEntryModel))]
     public partial class CreateLogEntryViewModel : BindableViewModelBase  
     {

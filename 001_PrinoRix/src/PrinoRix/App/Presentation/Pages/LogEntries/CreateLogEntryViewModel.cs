@@ -1,6 +1,5 @@
 namespace PrinoRix.App.Presentation.Pages.LogEntries;
 
-[global::System.CodeDom.Compiler.GeneratedCode("ViewModelGenTool_3", "3")]
 [global::Uno.Extensions.Reactive.Bindings.BindableAttribute(typeof(global::PrinoRix.App.Presentation.Pages.LogEntries.CreateLogEntryModel))]
 public partial class CreateLogEntryViewModel : global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase
 {
