@@ -78,8 +78,9 @@ static class MediaRoutes
         app.MapPost("/media/{mediaId:guid}/entry", (User me, Store store, HttpRequest http, Guid mediaId, AssignMediaEntryRequest req) =>
         {
             if (Own(me, store, mediaId) is not { } media) return Http.NotFound("Media file");
-            if (!store.Entries.Any(e => e.Id == req.EntryId && e.LogId == req.LogId && e.UserId == me.Id)) return Http.NotFound("Entry");
-            (media.LogId, media.EntryId) = (req.LogId, req.EntryId);
+            // an upload knows only its entry: an empty log id takes the entry's own log
+            if (store.Entries.FirstOrDefault(e => e.Id == req.EntryId && (req.LogId == Guid.Empty || e.LogId == req.LogId) && e.UserId == me.Id) is not { } entry) return Http.NotFound("Entry");
+            (media.LogId, media.EntryId) = (entry.LogId, req.EntryId);
             return Results.Ok(ToDto(media, http));
         });
 

@@ -175,7 +175,7 @@ public partial class App : Application
 #endif
 
         // Maximize the main window on startup
-        MainWindow.AppWindow?.SetPresenter(Microsoft.UI.Windowing.AppWindowPresenterKind.Maximized);
+        (MainWindow.AppWindow?.Presenter as Microsoft.UI.Windowing.OverlappedPresenter)?.Maximize();
 
         MainWindow.SetWindowIcon();
 

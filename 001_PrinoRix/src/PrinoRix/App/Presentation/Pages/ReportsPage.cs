@@ -41,11 +41,6 @@ namespace PrinoRix.App.Presentation.Pages
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private const string __baseUri_ReportsPage_7a201a47e89fce3a11e0b4eb22d86670 = "ms-appx:///Presentation/Pages/ReportsPage.xaml";
 
-        #pragma warning disable 0169 // Suppress warning on field never used in case there are no local resources defined
-        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        private IReportsPage_Bindings? Bindings;
-        #pragma warning restore 0169
-
         /// <summary>
         /// Set on each navigation to this page; the private setter keeps the model owned by the
         /// page's navigation handling.
@@ -54,22 +49,22 @@ namespace PrinoRix.App.Presentation.Pages
 
         private global::Microsoft.UI.Xaml.NameScope __nameScope = new global::Microsoft.UI.Xaml.NameScope();
         private readonly global::Microsoft.UI.Xaml.Data.ElementNameSubject _PageSubject = new ();
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new(isSelfOwned: true);
-        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new(isSelfOwned: true);
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_0_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_1_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_10_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_11_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_12_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_13_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_14_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_15_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_2_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_3_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_4_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_5_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_6_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_7_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_8_Holder = new();
+        private Microsoft.UI.Xaml.Markup.ComponentHolder _component_9_Holder = new();
         /// <summary>
         /// ReportsPage
         /// </summary>
@@ -98,10 +93,8 @@ namespace PrinoRix.App.Presentation.Pages
         /// </summary>
         global::System.Threading.Tasks.ValueTask global::Uno.Extensions.Navigation.IForceBindingsUpdate.ForceBindingsUpdateAsync()
         {
-            // Bindings is null until compiled bindings exist, so the null check makes this a no-op
-            // rather than a crash; the update runs synchronously and the already completed task is
-            // returned.
-            Bindings?.Update();
+            // The page has no compiled bindings (its IReportsPage_Bindings came with ReportsPage.2.xaml.cs,
+            // left out); its plain bindings follow the DataContext by themselves.
             return global::System.Threading.Tasks.ValueTask.CompletedTask;
         }
     }

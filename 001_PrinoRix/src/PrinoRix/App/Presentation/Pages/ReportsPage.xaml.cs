@@ -81,7 +81,7 @@ namespace PrinoRix.App.Presentation.Pages
                 DisplayMemberPath = "Name",
                 PlaceholderText = "Select a report type",
                 HorizontalAlignment = HorizontalAlignment.Stretch,
-                ItemTemplate = new DataTemplate(() =>
+                ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (_, _) =>
                 {
                     var nameText = new TextBlock();
                     nameText.SetBinding(TextBlock.TextProperty, new Binding { Path = new PropertyPath("Name") });
@@ -250,7 +250,7 @@ namespace PrinoRix.App.Presentation.Pages
             var reportsRepeater = new ItemsRepeater
             {
                 Layout = new StackLayout { Spacing = 12 },
-                ItemTemplate = new DataTemplate(() => CreateReportItem(this)),
+                ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (_, _) => CreateReportItem(this)),
             };
             AutomationProperties.SetAutomationId(reportsRepeater, "ReportsListView");
             reportsRepeater.SetBinding(ItemsRepeater.ItemsSourceProperty, new Binding { Path = new PropertyPath("GeneratedReports") });

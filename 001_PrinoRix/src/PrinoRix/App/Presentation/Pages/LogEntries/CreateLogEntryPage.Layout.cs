@@ -87,7 +87,7 @@ public sealed partial class CreateLogEntryPage
         SetupNaturalInputExpandIcon(expand);
         var toggle = new Button { Content = HeaderRow(badge, title, hint, collapse, expand) };
         SetupNaturalInputToggleButton(toggle);
-        Stretch(toggle);
+        StretchContent(toggle);
 
         var textBox = new TextBox { AcceptsReturn = true, TextWrapping = TextWrapping.Wrap, MinHeight = 120, PlaceholderText = "What happened? For example: Slept well, mood 8, grateful for a walk." };
         ElementSetup.Instance.ConfigureNaturalTextInput(textBox);
@@ -118,7 +118,7 @@ public sealed partial class CreateLogEntryPage
         {
             var (icon, text) = (Glyph(glyph), new TextBlock { Text = label, VerticalAlignment = VerticalAlignment.Center });
             var button = new Button { Content = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { icon, text } } };
-            Stretch(button);
+            StretchContent(button);
             var indicator = new Rectangle { Height = 3, VerticalAlignment = VerticalAlignment.Bottom };
             var cell = new Grid { Children = { button, indicator } };
             Grid.SetColumn(cell, column);
@@ -208,7 +208,7 @@ public sealed partial class CreateLogEntryPage
         ConfigureExpandChevron(expand);
         var toggle = new Button { Content = HeaderRow(icon, header, caption, collapse, expand) };
         ConfigureToggleMediaButton(toggle);
-        Stretch(toggle);
+        StretchContent(toggle);
         var add = new Button { Content = "Add files" };
         ConfigureAddNaturalMediaButton(add);
         var top = Columns(new GridLength(1, GridUnitType.Star), GridLength.Auto, GridLength.Auto);
@@ -217,7 +217,7 @@ public sealed partial class CreateLogEntryPage
 
         var expandedHint = new TextBlock { Text = "Files marked PrinoRix input are read by the AI; the others are attached when you save.", TextWrapping = TextWrapping.Wrap };
         ConfigureMediaExpandedHint(expandedHint);
-        var files = new ItemsControl { ItemTemplate = new DataTemplate(BuildPendingMediaEntry) };
+        var files = new ItemsControl { ItemTemplate = Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (_, _) => BuildPendingMediaEntry()) };
         files.SetBinding(ItemsControl.ItemsSourceProperty, CreateBinding("PendingMediaFiles"));
         BindVisibility(files, "IsMediaExpanded", "BoolToVisibilityConverter");
         var none = new TextBlock { Text = "No files yet." };
@@ -284,7 +284,7 @@ public sealed partial class CreateLogEntryPage
         BindVisibility(collapsed, "IsFormExpanded", "BoolNegationToVisibilityConverter");
         var toggle = new Button { Content = HeaderRow(badge, title, hint, expanded, collapsed) };
         ToolbarButton(toggle, "ToggleFormExpanded", "TextFlatButtonStyle", "Toggle form section");
-        Stretch(toggle);
+        StretchContent(toggle);
 
         var startIdle = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 6, Children = { Glyph("\uE70F"), new TextBlock { Text = "Start editing" } } };
         ApplyIcon((FontIcon)startIdle.Children[0], "OnPrimaryBrush");
@@ -345,7 +345,7 @@ public sealed partial class CreateLogEntryPage
         BindVisibility(collapsed, "IsMetaDataExpanded", "BoolNegationToVisibilityConverter");
         var toggle = new Button { Content = HeaderRow(icon, title, hint, expanded, collapsed) };
         ToolbarButton(toggle, "ToggleMetaDataExpanded", "TextButtonStyle", "Toggle meta data section");
-        Stretch(toggle);
+        StretchContent(toggle);
 
         var entryTitle = new TextBox { Header = "Title *", PlaceholderText = "Filled by the AI when left empty" };
         entryTitle.SetBinding(TextBox.TextProperty, TwoWay("Title"));
@@ -467,7 +467,7 @@ public sealed partial class CreateLogEntryPage
         Child = child, Padding = new Thickness(16), CornerRadius = new CornerRadius(12), Background = Resource<Brush>("SurfaceBrush")
     };
 
-    private static void Stretch(Button button)
+    private static void StretchContent(Button button)
     {
         button.HorizontalAlignment = HorizontalAlignment.Stretch;
         button.HorizontalContentAlignment = HorizontalAlignment.Stretch;
