@@ -1,5 +1,5 @@
 // Stands in for Uno.Toolkit.WinUI.Material's MaterialToolkitTheme, written from PrinoRix's App.xaml
-// (ColorOverrideSource) and from the Material keys its XAML and code look up.
+// (ColorOverrideSource), PardonMe's App (the two-dictionary constructor) and the Material keys their XAML and code look up.
 using Windows.UI;
 
 namespace Uno.Toolkit.UI.Material;
@@ -33,10 +33,25 @@ public partial class MaterialToolkitTheme : ResourceDictionary
     ];
 
     private string? _colorOverrideSource;
+    private ResourceDictionary? _colorOverride;
 
     public MaterialToolkitTheme()
     {
         MergedDictionaries.Add(new ResourceDictionary { Source = new Uri(StylesSource) });
+        LoadColors();
+    }
+
+    /// <summary>
+    /// A theme with the colours of <paramref name="colorOverride"/>'s theme dictionaries, and the
+    /// resources of <paramref name="fontOverride"/> merged in.
+    /// </summary>
+    public MaterialToolkitTheme(ResourceDictionary? colorOverride, ResourceDictionary? fontOverride) : this()
+    {
+        if (fontOverride is not null)
+        {
+            MergedDictionaries.Add(fontOverride);
+        }
+        _colorOverride = colorOverride;
         LoadColors();
     }
 
@@ -50,24 +65,20 @@ public partial class MaterialToolkitTheme : ResourceDictionary
         set
         {
             _colorOverrideSource = value;
+            _colorOverride = string.IsNullOrEmpty(value) ? null : new ResourceDictionary { Source = new Uri(value) };
             LoadColors();
         }
     }
 
     private void LoadColors()
     {
-        var sources = new List<ResourceDictionary> { new() { Source = new Uri(DefaultColorsSource) } };
-        if (!string.IsNullOrEmpty(_colorOverrideSource))
-        {
-            sources.Add(new ResourceDictionary { Source = new Uri(_colorOverrideSource) });
-        }
-
+        var defaults = new ResourceDictionary { Source = new Uri(DefaultColorsSource) };
         foreach (var theme in Themes)
         {
             var themeDictionary = new ResourceDictionary();
-            foreach (var source in sources)
+            foreach (var source in new[] { defaults, _colorOverride })
             {
-                if (!source.ThemeDictionaries.TryGetValue(theme, out var value) || value is not ResourceDictionary colors)
+                if (source is null || !source.ThemeDictionaries.TryGetValue(theme, out var value) || value is not ResourceDictionary colors)
                 {
                     continue;
                 }

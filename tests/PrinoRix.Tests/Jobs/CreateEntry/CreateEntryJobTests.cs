@@ -4,6 +4,7 @@ using PrinoRix.App.Services.Media;
 using PrinoRix.App.Shared.Services.Api.Models;
 using PrinoRix.Tests.Api;
 using PrinoRix.Tests.Jobs.Logs;
+using Uno.Extensions.Reactive;
 using Xunit;
 
 namespace PrinoRix.Tests.Jobs.CreateEntry;

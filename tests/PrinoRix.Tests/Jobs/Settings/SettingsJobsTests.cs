@@ -171,7 +171,7 @@ public sealed class SettingsJobsTests : IAsyncLifetime
         await editor.Name.SetAsync("   ");
         await editor.Save(default);
 
-        Assert.NotEmpty(await editor.ErrorMessage);
+        Assert.Equal("Enter a name for the entry type.", await editor.ErrorMessage);
         Assert.Equal(0, app.Navigator.PagesLeft);
         Assert.DoesNotContain((await app.Api.GetAllEntryTypesAsync()).Data!, t => !t.IsSystem);
     }

@@ -22,7 +22,7 @@ public partial record EntryTypePickerModel
         _logId = navData?.LogId ?? Guid.Empty;
     }
 
-    public IListFeed<LogEntryTypeSummaryDto> AvailableEntryTypes => ListFeed.Async(async ct =>
+    public IListFeed<LogEntryTypeSummaryDto> AvailableEntryTypes => ListFeed.Async<LogEntryTypeSummaryDto>(async ct =>
     {
         if (_logId == Guid.Empty)
         {

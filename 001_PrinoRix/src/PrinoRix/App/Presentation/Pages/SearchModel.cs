@@ -144,8 +144,9 @@ public partial record SearchModel
 			_criteria = criteria;
 			if (request.Page != 1)
 			{
+				// That change cancelled this search (and started the next one).
 				await CurrentPage.SetAsync(1, CancellationToken.None);
-				request.Page = 1;
+				ct.ThrowIfCancellationRequested();
 			}
 		}
 

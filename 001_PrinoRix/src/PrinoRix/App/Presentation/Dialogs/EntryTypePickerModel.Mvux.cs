@@ -1,0 +1,9 @@
+// MVUX part of EntryTypePickerModel: stands in for what the Uno.Extensions.Reactive generator adds to a model,
+// written from its caller (EntryTypePickerViewModel sets this back reference).
+namespace PrinoRix.App.Presentation.Dialogs;
+
+partial record EntryTypePickerModel
+{
+	/// <summary>The view model that wraps this model.</summary>
+	internal global::Uno.Extensions.Reactive.Bindings.BindableViewModelBase? __reactiveBindableViewModel;
+}
