@@ -35,6 +35,10 @@ public static class NavigationHostBuilderExtensions
 	public static async Task<IHost> NavigateAsync<TShell>(this IApplicationBuilder builder, Func<IServiceProvider, INavigator, Task> initialNavigate)
 		where TShell : FrameworkElement, new()
 	{
+		// the window and its dispatcher, which services such as the theme service take from the container
+		builder.Configure((host, window) => host.ConfigureServices(services => services
+			.AddSingleton(window)
+			.AddSingleton<Uno.Extensions.IDispatcher>(new Uno.Extensions.Dispatcher(window))));
 		var host = builder.Build();
 		await host.StartAsync();
 		var shell = new TShell();
