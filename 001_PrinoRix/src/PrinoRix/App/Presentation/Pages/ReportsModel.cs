@@ -188,6 +188,11 @@ public partial record ReportsModel
 				await ErrorMessage.SetAsync(response.Error ?? "Could not export the report.", ct);
 			}
 		}
+		catch (Exception ex) when (ex is not OperationCanceledException)
+		{
+			// The system could not open the link (no browser, for one).
+			await ErrorMessage.SetAsync(ex.Message, CancellationToken.None);
+		}
 		finally
 		{
 			await IsExporting.SetAsync(false, CancellationToken.None);

@@ -78,7 +78,6 @@ namespace PrinoRix.App.Presentation.Pages
             var reportTypeComboBox = new ComboBox
             {
                 SelectedValuePath = "Id",
-                DisplayMemberPath = "Name",
                 PlaceholderText = "Select a report type",
                 HorizontalAlignment = HorizontalAlignment.Stretch,
                 ItemTemplate = global::Uno.UI.Helpers.MarkupHelper.CreateDataTemplate(this, (_, _) =>
@@ -119,6 +118,7 @@ namespace PrinoRix.App.Presentation.Pages
             {
                 Path = new PropertyPath("FromDate"),
                 Mode = BindingMode.TwoWay,
+                Converter = new PickedDateConverter(),
             });
             datePickersPanel.Children.Add(fromDatePicker);
             var toDatePicker = new CalendarDatePicker
@@ -130,6 +130,7 @@ namespace PrinoRix.App.Presentation.Pages
             {
                 Path = new PropertyPath("ToDate"),
                 Mode = BindingMode.TwoWay,
+                Converter = new PickedDateConverter(),
             });
             datePickersPanel.Children.Add(toDatePicker);
             dateRangePanel.Children.Add(datePickersPanel);
@@ -268,8 +269,8 @@ namespace PrinoRix.App.Presentation.Pages
             Grid.SetRow(emptyStatePanel, 1);
             emptyStatePanel.SetBinding(UIElement.VisibilityProperty, new Binding
             {
-                Path = new PropertyPath("GeneratedReports"),
-                Converter = Resource<IValueConverter>("EmptyListToVisibilityConverter"),
+                Path = new PropertyPath("GeneratedReports.Count"),
+                Converter = new global::PrinoRix.App.Presentation.Converters.ZeroToVisibilityConverter(),
             });
             emptyStatePanel.Children.Add(new TextBlock
             {
