@@ -1,0 +1,4 @@
+// Namespaces the tests use as the app's own files do (the app's GlobalUsings.cs).
+global using Microsoft.Extensions.DependencyInjection;
+global using Uno.Extensions.Navigation;
+global using Uno.Extensions.Reactive;
