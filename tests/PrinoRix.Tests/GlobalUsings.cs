@@ -2,3 +2,6 @@
 global using Microsoft.Extensions.DependencyInjection;
 global using Uno.Extensions.Navigation;
 global using Uno.Extensions.Reactive;
+
+// Tests that create XAML controls share Uno's static resource scope, so none runs beside another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
