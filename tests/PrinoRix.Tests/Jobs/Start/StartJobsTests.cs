@@ -7,7 +7,7 @@ namespace PrinoRix.Tests.Jobs.Start;
 
 /// <summary>
 /// Start, sign-in, registration, main shell and sign-out, through the models as the app joins them,
-/// against the backend stand-in. One class: the runs share the stored tokens.
+/// against the backend stand-in (a fresh one per test; the app runs within a test share one token store).
 /// </summary>
 public sealed class StartJobsTests : IAsyncLifetime
 {
