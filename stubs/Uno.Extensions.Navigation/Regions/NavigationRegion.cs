@@ -164,6 +164,7 @@ internal sealed class NavigationRegion(IServiceProvider services, Routes routes,
 		var entry = _current = new Entry(map, ViewModelBinder.Create(services, routes, map, data));
 		dialog.DataContext = entry.ViewModel;
 		dialog.XamlRoot = Root._shell!.XamlRoot;
+		Views.GetOrCreateValue(dialog).Region = this;
 		dialog.Closed += (_, _) =>
 		{
 			entry.Result.TrySetResult(null);

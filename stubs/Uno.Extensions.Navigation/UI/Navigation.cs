@@ -1,5 +1,5 @@
 // Stands in for Uno.Extensions.Navigation.UI (the Navigation.Request attached property), which no registry here serves.
-// Written from this project's callers: LogEntryTypesListPage/LogEntryTypeEditorPage XAML and SettingsPage's code.
+// Written from this project's callers: LogEntryTypesListPage/LogEntryTypeEditorPage/EntryTypePickerDialog XAML and SettingsPage's code.
 using Microsoft.UI.Xaml.Controls.Primitives;
 using Uno.Extensions.Navigation.Regions;
 
@@ -7,7 +7,8 @@ namespace Uno.Extensions.Navigation.UI;
 
 public static class Navigation
 {
-	/// <summary>The route a button goes to when pressed, in the region of the view it is in.</summary>
+	/// <summary>The route a button goes to when pressed, in the region of the view it is in; on a list, "-" goes back
+	/// with the clicked item as the result.</summary>
 	public static readonly DependencyProperty RequestProperty =
 		DependencyProperty.RegisterAttached("Request", typeof(string), typeof(Navigation), new PropertyMetadata(null, OnRequestChanged));
 
@@ -24,6 +25,16 @@ public static class Navigation
 				if (NavigationRegion.Of(button) is { } region)
 				{
 					await region.NavigateRouteAsync(GetRequest(button));
+				}
+			};
+		}
+		else if (element is ListViewBase list && e.OldValue is null)
+		{
+			list.ItemClick += async (_, args) =>
+			{
+				if (NavigationRegion.Of(list) is { } region)
+				{
+					await (GetRequest(list) == "-" ? region.GoBackAsync(args.ClickedItem) : region.NavigateRouteAsync(GetRequest(list)));
 				}
 			};
 		}
