@@ -107,7 +107,9 @@ public sealed class StartJobsTests : IAsyncLifetime
         var settings = app.Create<SettingsModel>(navigator, new NoThemeService());
 
         await settings.Logout(default);
-        await Task.Delay(100);
+        // LoggedOut handlers navigate asynchronously: wait for the first request, then for any extra ones.
+        for (var i = 0; i < 50 && navigator.Requests.Count == 0; i++) await Task.Delay(50);
+        await Task.Delay(200);
 
         Assert.Equal([(typeof(LoginModel), Qualifiers.ClearBackStack)], navigator.Requests);
         Assert.False(app.Auth.IsAuthenticated);
@@ -129,7 +131,7 @@ public sealed class StartJobsTests : IAsyncLifetime
         var shell = app.Create<MainShellViewModel>(navigator);
 
         ((System.Windows.Input.ICommand)shell.GetType().GetProperty(tab)!.GetValue(shell)!).Execute(null);
-        await Task.Delay(100);
+        for (var i = 0; i < 50 && navigator.Requests.Count == 0; i++) await Task.Delay(50);
 
         Assert.Equal([(page, Qualifiers.Nested)], navigator.Requests);
     }
