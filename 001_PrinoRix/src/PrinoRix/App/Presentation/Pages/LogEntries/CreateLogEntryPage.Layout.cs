@@ -234,12 +234,7 @@ public sealed partial class CreateLogEntryPage
 
         var label = new TextBlock { Text = "Transcript", VerticalAlignment = VerticalAlignment.Center };
         ApplyText(label, "LabelMedium", "OnSurfaceVariantBrush");
-        var collapse = Glyph("\uE70E");
-        ConfigureCollapseChevron(collapse);
-        BindVisibility(collapse, "IsExpanded", "BoolToVisibilityConverter");
-        var expand = Glyph("\uE70D");
-        ConfigureExpandChevron(expand);
-        BindVisibility(expand, "IsExpanded", "BoolNegationToVisibilityConverter");
+        var (collapse, expand) = SectionChevrons("IsExpanded");
         var toggle = new Button { Content = new StackPanel { Orientation = Orientation.Horizontal, Spacing = 8, Children = { label, collapse, expand } } };
         ItemCommand(toggle, "ToggleExpanded");
         toggle.Style = Resource<Style>("TextFlatButtonStyle");
@@ -276,12 +271,7 @@ public sealed partial class CreateLogEntryPage
         var hint = new TextBlock { Text = "Filled by the AI from your natural input, or by you" };
         ApplyText(hint, "BodySmall", "OnSurfaceVariantBrush");
         BindVisibility(hint, "IsFormExpanded", "BoolNegationToVisibilityConverter");
-        var expanded = Glyph("\uE70E");
-        ApplyIcon(expanded, "OnSurfaceVariantBrush");
-        BindVisibility(expanded, "IsFormExpanded", "BoolToVisibilityConverter");
-        var collapsed = Glyph("\uE70D");
-        ApplyIcon(collapsed, "OnSurfaceVariantBrush");
-        BindVisibility(collapsed, "IsFormExpanded", "BoolNegationToVisibilityConverter");
+        var (expanded, collapsed) = SectionChevrons("IsFormExpanded");
         var toggle = new Button { Content = HeaderRow(badge, title, hint, expanded, collapsed) };
         ToolbarButton(toggle, "ToggleFormExpanded", "TextFlatButtonStyle", "Toggle form section");
         StretchContent(toggle);
@@ -337,12 +327,7 @@ public sealed partial class CreateLogEntryPage
         var hint = new TextBlock { Text = "Title, date, tags and attachments" };
         ApplyText(hint, "BodySmall", "OnSurfaceVariantBrush");
         BindVisibility(hint, "IsMetaDataExpanded", "BoolNegationToVisibilityConverter");
-        var expanded = Glyph("\uE70E");
-        ApplyIcon(expanded, "OnSurfaceVariantBrush");
-        BindVisibility(expanded, "IsMetaDataExpanded", "BoolToVisibilityConverter");
-        var collapsed = Glyph("\uE70D");
-        ApplyIcon(collapsed, "OnSurfaceVariantBrush");
-        BindVisibility(collapsed, "IsMetaDataExpanded", "BoolNegationToVisibilityConverter");
+        var (expanded, collapsed) = SectionChevrons("IsMetaDataExpanded");
         var toggle = new Button { Content = HeaderRow(icon, title, hint, expanded, collapsed) };
         ToolbarButton(toggle, "ToggleMetaDataExpanded", "TextButtonStyle", "Toggle meta data section");
         StretchContent(toggle);
@@ -438,6 +423,18 @@ public sealed partial class CreateLogEntryPage
     /// <summary>
     /// A section header: icon, title over hint, and the two chevrons of which one shows.
     /// </summary>
+    /// <summary>A section's chevrons: the first shows while <paramref name="expandedProperty"/> is true, the second while it is false.</summary>
+    private (FontIcon Collapse, FontIcon Expand) SectionChevrons(string expandedProperty)
+    {
+        var collapse = Glyph("\uE70E");
+        ApplyIcon(collapse, "OnSurfaceVariantBrush");
+        BindVisibility(collapse, expandedProperty, "BoolToVisibilityConverter");
+        var expand = Glyph("\uE70D");
+        ApplyIcon(expand, "OnSurfaceVariantBrush");
+        BindVisibility(expand, expandedProperty, "BoolNegationToVisibilityConverter");
+        return (collapse, expand);
+    }
+
     private static Grid HeaderRow(FrameworkElement icon, TextBlock title, TextBlock hint, FontIcon collapse, FontIcon expand)
     {
         var texts = new StackPanel { Spacing = 2, VerticalAlignment = VerticalAlignment.Center, Children = { title, hint } };
