@@ -1,12 +1,10 @@
 using Microsoft.Extensions.DependencyInjection;
-using PrinoRix.App.Services.Authentication;
 using PrinoRix.App.Services.Entries;
 using PrinoRix.App.Services.LogEntryTypes;
 using PrinoRix.App.Services.Logs;
 using PrinoRix.App.Services.Media;
 using PrinoRix.App.Shared.Services.Api;
 using PrinoRix.App.Shared.Services.Authentication;
-using PrinoRix.App.Shared.Services.Http;
 using PrinoRix.Tests.Api;
 using PrinoRix.Tests.Jobs.Start;
 using Uno.Extensions.Navigation;
@@ -24,15 +22,9 @@ internal sealed class LogsApp : IDisposable
 
     private LogsApp(ApiServer server)
     {
-        var services = new ServiceCollection().AddLogging();
-        services.AddHttpClient<IPrinoRixApiClient, PrinoRixApiClient>(client => client.BaseAddress = server.BaseAddress)
-            .AddHttpMessageHandler<AuthenticatedHttpHandler>();
-        services.AddTransient<AuthenticatedHttpHandler>();
+        var services = AppServices.AddSignIn(new ServiceCollection(), server);
         services.AddHttpClient("S3Upload");
         services.AddSingleton<ITokenStorageService, MemoryTokenStorage>();
-        services.AddSingleton<IAuthenticationService, AuthenticationService>();
-        services.AddSingleton<IAuthenticationGuard, AuthenticationGuard>();
-        services.AddSingleton<Func<Task<bool>>>(sp => () => sp.GetRequiredService<IAuthenticationService>().RefreshAsync());
         services.AddSingleton<ILogsService, LogsService>();
         services.AddSingleton<ILogEntryTypesService, LogEntryTypesService>();
         services.AddSingleton<IEntriesService, EntriesService>();

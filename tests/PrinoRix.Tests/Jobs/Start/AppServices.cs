@@ -19,15 +19,19 @@ internal sealed class AppServices : IDisposable
 
     public AppServices(ApiServer server, MemoryTokenStorage tokens)
     {
-        var services = new ServiceCollection().AddLogging();
+        _provider = AddSignIn(new ServiceCollection(), server).AddSingleton<ITokenStorageService>(tokens).BuildServiceProvider();
+    }
+
+    /// <summary>The API client behind the auth handler and the sign-in services, registered as App.OnLaunched registers them.</summary>
+    public static IServiceCollection AddSignIn(IServiceCollection services, ApiServer server)
+    {
+        services.AddLogging();
         services.AddHttpClient<IPrinoRixApiClient, PrinoRixApiClient>(client => client.BaseAddress = server.BaseAddress)
             .AddHttpMessageHandler<AuthenticatedHttpHandler>();
         services.AddTransient<AuthenticatedHttpHandler>();
-        services.AddSingleton<ITokenStorageService>(tokens);
         services.AddSingleton<IAuthenticationService, AuthenticationService>();
         services.AddSingleton<IAuthenticationGuard, AuthenticationGuard>();
-        services.AddSingleton<Func<Task<bool>>>(sp => () => sp.GetRequiredService<IAuthenticationService>().RefreshAsync());
-        _provider = services.BuildServiceProvider();
+        return services.AddSingleton<Func<Task<bool>>>(sp => () => sp.GetRequiredService<IAuthenticationService>().RefreshAsync());
     }
 
     public IAuthenticationService Auth => _provider.GetRequiredService<IAuthenticationService>();

@@ -3,6 +3,8 @@ using PrinoRix.App.Presentation.Pages;
 using PrinoRix.Tests.Api;
 using Xunit;
 
+using PrinoRix.Tests.Jobs.Logs;
+
 namespace PrinoRix.Tests.Jobs.Start;
 
 /// <summary>
@@ -108,7 +110,7 @@ public sealed class StartJobsTests : IAsyncLifetime
 
         await settings.Logout(default);
         // LoggedOut handlers navigate asynchronously: wait for the first request, then for any extra ones.
-        for (var i = 0; i < 50 && navigator.Requests.Count == 0; i++) await Task.Delay(50);
+        await LogsApp.Until(() => Task.FromResult(navigator.Requests.Count > 0));
         await Task.Delay(200);
 
         Assert.Equal([(typeof(LoginModel), Qualifiers.ClearBackStack)], navigator.Requests);
@@ -131,7 +133,7 @@ public sealed class StartJobsTests : IAsyncLifetime
         var shell = app.Create<MainShellViewModel>(navigator);
 
         ((System.Windows.Input.ICommand)shell.GetType().GetProperty(tab)!.GetValue(shell)!).Execute(null);
-        for (var i = 0; i < 50 && navigator.Requests.Count == 0; i++) await Task.Delay(50);
+        await LogsApp.Until(() => Task.FromResult(navigator.Requests.Count > 0));
 
         Assert.Equal([(page, Qualifiers.Nested)], navigator.Requests);
     }
