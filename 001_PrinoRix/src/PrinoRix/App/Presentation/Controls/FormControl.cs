@@ -1271,7 +1271,7 @@ public partial class FormControl : Control
     /// <summary>
     /// Unknown types are shown by their raw type string.
     /// </summary>
-    private static string GetFieldTypeDisplayName(string type) => type switch
+    internal static string GetFieldTypeDisplayName(string type) => type switch
     {
         "text" => "Text (Short)",
         "richtext" => "Text (Long)",

@@ -1,4 +1,5 @@
 using Microsoft.UI.Xaml.Data;
+using PrinoRix.App.Presentation.Controls;
 
 namespace PrinoRix.App.Presentation.Converters;
 
@@ -8,20 +9,8 @@ namespace PrinoRix.App.Presentation.Converters;
 /// </summary>
 public class FieldTypeToDisplayNameConverter : IValueConverter
 {
-    public object Convert(object value, Type targetType, object parameter, string language) => value switch
-    {
-        "text" => "Text (Short)",
-        "richtext" => "Text (Long)",
-        "select" => "Dropdown (Single)",
-        "multiselect" => "Dropdown (Multiple)",
-        "slider" => "Slider",
-        "checkbox" => "Checkbox",
-        "checklist" => "Checklist",
-        "list" => "List",
-        "date" => "Date",
-        "datetime" => "Date & Time",
-        _ => value?.ToString() ?? string.Empty
-    };
+    public object Convert(object value, Type targetType, object parameter, string language)
+        => value is string type ? FormControl.GetFieldTypeDisplayName(type) : value?.ToString() ?? string.Empty;
 
     public object ConvertBack(object value, Type targetType, object parameter, string language)
         => throw new NotSupportedException();
