@@ -37,9 +37,10 @@ static class AccountRoutes
             return Results.Ok(store.IssueTokens(user));
         });
 
-        // A stale bearer header may come along; this route does not look at it.
-        auth.MapPost("/refresh", (RefreshTokenRequest req, Store store) =>
-            store.RedeemRefreshToken(req.RefreshToken) is { } user
+        // A stale bearer header may come along; this route does not look at it. A test session's request
+        // is refreshed as that session's user, whatever refresh token it carries.
+        auth.MapPost("/refresh", (RefreshTokenRequest req, User? me, Store store) =>
+            (me ?? store.RedeemRefreshToken(req.RefreshToken)) is { } user
                 ? Results.Ok(store.IssueTokens(user))
                 : Http.Error(401, "invalid_refresh_token", "The refresh token is invalid or expired."));
 

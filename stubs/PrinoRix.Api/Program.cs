@@ -31,13 +31,17 @@ public static class PrinoRixApiServer
             try { await next(); } finally { gate.Release(); }
         });
         app.UseRouting();
-        // Every route needs a valid bearer token unless it is marked AllowAnonymous.
+        // Every route needs a valid bearer token unless it is marked AllowAnonymous. A UI-test run's proxy
+        // client sends no token but its session id (X-Test-Session): it is served as that session's user.
         app.Use(async (ctx, next) =>
         {
             var endpoint = ctx.GetEndpoint();
-            if (endpoint is not null && endpoint.Metadata.GetMetadata<IAllowAnonymous>() is null)
+            var auth = ctx.Request.Headers.Authorization.ToString();
+            var session = ctx.Request.Headers["X-Test-Session"].ToString();
+            if (auth.Length == 0 && session.Length > 0)
+                ctx.Items[typeof(User)] = ctx.RequestServices.GetRequiredService<Store>().SessionUser(session);
+            else if (endpoint is not null && endpoint.Metadata.GetMetadata<IAllowAnonymous>() is null)
             {
-                var auth = ctx.Request.Headers.Authorization.ToString();
                 var user = auth.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase)
                     ? ctx.RequestServices.GetRequiredService<Store>().UserByAccessToken(auth[7..].Trim())
                     : null;

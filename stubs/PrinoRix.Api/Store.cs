@@ -108,6 +108,7 @@ sealed class Store(IConfiguration config, ILogger<Store> logger)
     readonly Dictionary<string, (Guid UserId, DateTime ExpiresAt)> accessTokens = [], refreshTokens = [];
     public ILogger Logger => logger;
     public List<User> Users { get; } = [];
+    readonly Dictionary<string, User> sessionUsers = [];
     public List<Log> Logs { get; } = [];
     public List<EntryType> EntryTypes { get; } = SeedEntryTypes();
     public List<Entry> Entries { get; } = [];
@@ -146,6 +147,17 @@ sealed class Store(IConfiguration config, ILogger<Store> logger)
         accessTokens[access] = (user.Id, DateTime.UtcNow.AddSeconds(seconds));
         refreshTokens[refresh] = (user.Id, DateTime.UtcNow.AddDays(config.GetValue("Auth:RefreshTokenDays", 30)));
         return new() { AccessToken = access, RefreshToken = refresh, ExpiresIn = seconds, User = user.ToDto() };
+    }
+
+    /// <summary>
+    /// The user of a UI-test session: made on the session's first request as a confirmed new account, with
+    /// no password, so it can't sign in; its data is apart from every other user's.
+    /// </summary>
+    public User SessionUser(string session)
+    {
+        if (!sessionUsers.TryGetValue(session, out var user))
+            sessionUsers[session] = user = new User { Username = $"uitest-{session}", Email = $"{session}@uitest.invalid", PasswordHash = "", EmailConfirmed = true };
+        return user;
     }
 
     public User? UserByAccessToken(string token) =>

@@ -183,6 +183,8 @@ public partial class App : Application
         Host = await builder.NavigateAsync<Shell>(async (services, navigator) =>
         {
             _services = services;
+            // Created here, the theme service applies the stored theme before the first page shows
+            services.GetRequiredService<Uno.Extensions.Toolkit.IThemeService>();
 
             var auth = services.GetRequiredService<IAuthenticationService>();
             var logger = services.GetRequiredService<ILogger<App>>();
