@@ -36,14 +36,15 @@ public static class PrinoRixApiServer
         app.Use(async (ctx, next) =>
         {
             var endpoint = ctx.GetEndpoint();
+            var store = ctx.RequestServices.GetRequiredService<Store>();
             var auth = ctx.Request.Headers.Authorization.ToString();
             var session = ctx.Request.Headers["X-Test-Session"].ToString();
             if (auth.Length == 0 && session.Length > 0)
-                ctx.Items[typeof(User)] = ctx.RequestServices.GetRequiredService<Store>().SessionUser(session);
+                ctx.Items[typeof(User)] = store.SessionUser(session);
             else if (endpoint is not null && endpoint.Metadata.GetMetadata<IAllowAnonymous>() is null)
             {
                 var user = auth.StartsWith("Bearer ", StringComparison.OrdinalIgnoreCase)
-                    ? ctx.RequestServices.GetRequiredService<Store>().UserByAccessToken(auth[7..].Trim())
+                    ? store.UserByAccessToken(auth[7..].Trim())
                     : null;
                 if (user is null)
                 {
