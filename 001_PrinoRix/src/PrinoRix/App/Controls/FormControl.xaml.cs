@@ -80,7 +80,7 @@ public sealed partial class FormControl : UserControl
 			nameof(ShowValidationErrors),
 			typeof(bool),
 			typeof(FormControl),
-			new PropertyMetadata(false));
+			new PropertyMetadata(false, OnShowValidationErrorsChanged));
 
 	/// <summary>
 	/// Gets or sets whether to show the mode toggle button in the header.
@@ -255,6 +255,17 @@ public sealed partial class FormControl : UserControl
 	}
 
 	/// <summary>
+	/// Called when ShowValidationErrors property changes.
+	/// </summary>
+	private static void OnShowValidationErrorsChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+	{
+		if (d is not FormControl control)
+			return;
+
+		control.RefreshFillView();
+	}
+
+	/// <summary>
 	/// Called when ShowModeToggleButton property changes.
 	/// </summary>
 	private static void OnShowModeToggleButtonChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -389,8 +400,7 @@ public sealed partial class FormControl : UserControl
 		foreach (var field in CurrentFormFields)
 		{
 			// ShowValidationErrors is read only when the cards are created. Changing that property
-			// later has no callback, so the fill cards keep their old error display until the next
-			// refresh.
+			// later raises a callback that rebuilds the fill cards with the new error display.
 			var card = CustomFieldsLayout.CreateField(field, ShowValidationErrors);
 			PART_FillPanel.Children.Add(card);
 		}
