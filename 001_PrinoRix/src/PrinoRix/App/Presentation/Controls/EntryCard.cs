@@ -263,7 +263,7 @@ public class EntryCard : Control
             Child = new TextBlock
             {
                 Text = tag.Name,
-                FontSize = 26,
+                FontSize = 12,
                 FontFamily = Application.Current.Resources["TagFontFamily"] as FontFamily,
                 Foreground = Application.Current.Resources["OnSurfaceVariantBrush"] as Brush,
             }
