@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Input;
@@ -111,6 +112,10 @@ public partial class FormControl : Control
     /// rebuild.
     /// </summary>
     private readonly Dictionary<string, FormRenderer.IFieldRenderer> _fieldRenderers = new();
+    /// <summary>
+    /// Removes the item and collection handlers attached by the current Build cards.
+    /// </summary>
+    private readonly List<Action> _buildPanelUnsubscribers = new();
 
     private StackPanel? _buildFieldsPanel;
     private FrameworkElement? _buildEmptyState;
@@ -425,8 +430,14 @@ public partial class FormControl : Control
             // The mode to return to is remembered before switching. While it is set, the toggle
             // label reads "Back to Editor".
             _previewReturnMode = Mode;
-            // Build previews as Fill. Any other mode previews as View.
-            Mode = Mode == FormMode.Build ? FormMode.Fill : FormMode.View;
+            // Build previews as Fill. Fill previews as View. View switches to Build for editing.
+            if (Mode == FormMode.View)
+            {
+                _previewReturnMode = null;
+                Mode = FormMode.Build;
+            }
+            else
+                Mode = Mode == FormMode.Build ? FormMode.Fill : FormMode.View;
         }
     }
 
@@ -469,6 +480,9 @@ public partial class FormControl : Control
     {
         if (!_templateApplied || _buildFieldsPanel is null) return;
 
+        foreach (var unsubscribe in _buildPanelUnsubscribers)
+            unsubscribe();
+        _buildPanelUnsubscribers.Clear();
         _buildFieldsPanel.Children.Clear();
         foreach (var item in _fields)
         {
@@ -602,12 +616,14 @@ public partial class FormControl : Control
             Style = GetResource<Style>("TitleSmall"),
             TextTrimming = TextTrimming.CharacterEllipsis
         };
-        item.PropertyChanged += (_, e) =>
+        PropertyChangedEventHandler onHeaderItemChanged = (_, e) =>
         {
             if (e.PropertyName == nameof(FormFieldEditorItem.Label)) labelTb.Text = item.Label;
             // When the type changes, the type-specific section is redrawn for the new type.
             if (e.PropertyName == nameof(FormFieldEditorItem.Type)) UpdateTypeSpecificSections(item, infoStack);
         };
+        item.PropertyChanged += onHeaderItemChanged;
+        _buildPanelUnsubscribers.Add(() => item.PropertyChanged -= onHeaderItemChanged);
         labelTb.Text = item.Label;
 
         var typeTb = new TextBlock
@@ -616,11 +632,13 @@ public partial class FormControl : Control
             Style = GetResource<Style>("LabelSmall"),
             Foreground = GetResource<Brush>("OnSurfaceVariantBrush")
         };
-        item.PropertyChanged += (_, e) =>
+        PropertyChangedEventHandler onTypeLabelChanged = (_, e) =>
         {
             if (e.PropertyName == nameof(FormFieldEditorItem.Type))
                 typeTb.Text = GetFieldTypeDisplayName(item.Type);
         };
+        item.PropertyChanged += onTypeLabelChanged;
+        _buildPanelUnsubscribers.Add(() => item.PropertyChanged -= onTypeLabelChanged);
 
         infoStack.Children.Add(labelTb);
         infoStack.Children.Add(typeTb);
@@ -656,12 +674,14 @@ public partial class FormControl : Control
         var typeSection = CreateTypeSpecificSection(item);
         body.Children.Add(typeSection);
 
-        item.PropertyChanged += (_, e) =>
+        PropertyChangedEventHandler onBodyItemChanged = (_, e) =>
         {
             // The type-specific section is replaced whenever the item's type changes.
             if (e.PropertyName == nameof(FormFieldEditorItem.Type))
                 UpdateTypeSpecificSections(item, typeSection);
         };
+        item.PropertyChanged += onBodyItemChanged;
+        _buildPanelUnsubscribers.Add(() => item.PropertyChanged -= onBodyItemChanged);
 
         return body;
     }
@@ -718,11 +738,14 @@ public partial class FormControl : Control
         var optionsList = new StackPanel { Spacing = 4 };
         RefreshOptionsList(optionsList, item);
         // Any change to the options collection redraws all option rows and republishes the schema.
-        item.SelectOptions.CollectionChanged += (_, _) =>
+        var options = item.SelectOptions;
+        NotifyCollectionChangedEventHandler onOptionsChanged = (_, _) =>
         {
             RefreshOptionsList(optionsList, item);
             NotifySchemaChanged();
         };
+        options.CollectionChanged += onOptionsChanged;
+        _buildPanelUnsubscribers.Add(() => options.CollectionChanged -= onOptionsChanged);
         stack.Children.Add(optionsList);
 
         border.Child = stack;
@@ -779,11 +802,14 @@ public partial class FormControl : Control
         var itemsList = new StackPanel { Spacing = 4 };
         RefreshChecklistItems(itemsList, item);
         // Any change to the checklist collection redraws all item rows and republishes the schema.
-        item.ChecklistItems.CollectionChanged += (_, _) =>
+        var checklist = item.ChecklistItems;
+        NotifyCollectionChangedEventHandler onChecklistChanged = (_, _) =>
         {
             RefreshChecklistItems(itemsList, item);
             NotifySchemaChanged();
         };
+        checklist.CollectionChanged += onChecklistChanged;
+        _buildPanelUnsubscribers.Add(() => checklist.CollectionChanged -= onChecklistChanged);
         stack.Children.Add(itemsList);
 
         border.Child = stack;
