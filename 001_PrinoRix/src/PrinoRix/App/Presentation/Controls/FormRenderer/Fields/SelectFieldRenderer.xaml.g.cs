@@ -126,11 +126,11 @@ namespace PrinoRix.App.Presentation.Controls.FormRenderer.Fields
 								var option = new SelectOption();
 								if (item.TryGetProperty("value", out var valueProp))
 								{
-									option.Value = valueProp.GetString() ?? string.Empty;
+									option.Value = valueProp.ToString() ?? string.Empty;
 								}
 								if (item.TryGetProperty("label", out var labelProp))
 								{
-									option.Label = labelProp.GetString() ?? option.Value;
+									option.Label = labelProp.ValueKind == JsonValueKind.Null ? option.Value : (labelProp.ToString() ?? option.Value);
 								}
 								else
 								{
