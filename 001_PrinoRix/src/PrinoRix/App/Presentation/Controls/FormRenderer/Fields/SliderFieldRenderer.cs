@@ -174,10 +174,10 @@ public sealed partial class SliderFieldRenderer : FieldRendererBase
         // Snap to step
         var step = InputSlider.StepFrequency;
         // Snapping rounds from zero, not from Minimum, so a range that is not a multiple of step
-        // can snap outside it: min 1, max 10, step 4 turns a typed 10 into 12. Because the clamp
-        // runs first, the slider's own range coercion applies afterward.
+        // can snap outside it: min 1, max 10, step 4 turns a typed 10 into 12. The snapped value
+        // is therefore clamped to the range again.
         if (step > 0)
-            clamped = Math.Round(clamped / step) * step;
+            clamped = Math.Clamp(Math.Round(clamped / step) * step, InputSlider.Minimum, InputSlider.Maximum);
 
         // Setting the slider raises ValueChanged, which the flag suppresses.
         // UpdateValueFromControl is called explicitly so Value is still stored exactly once.
