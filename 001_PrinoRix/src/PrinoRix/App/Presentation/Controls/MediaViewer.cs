@@ -272,12 +272,15 @@ public class MediaViewer : Control
 
     private async Task LoadAudioAsync()
     {
+        var requested = MediaFile;
         try
         {
             if (ApiClient is not null)
             {
                 // Audio is downloaded in full through the API client before it can be played.
                 var response = await ApiClient.DownloadMediaStreamAsync(MediaFile!.DownloadUrl);
+                // Another file was selected while downloading; that load owns the panels now.
+                if (!ReferenceEquals(MediaFile, requested)) return;
 
                 if (!response.IsSuccess || response.Data is null)
                 {
@@ -326,6 +329,7 @@ public class MediaViewer : Control
                         await fs.WriteAsync(response.Data);
                         await fs.FlushAsync();
                     }
+                    if (!ReferenceEquals(MediaFile, requested)) return;
 
                     var player = new MediaPlayer();
                     player.Source = MediaSource.CreateFromUri(new Uri(tempFile));
@@ -344,6 +348,7 @@ public class MediaViewer : Control
         }
         catch (Exception ex)
         {
+            if (!ReferenceEquals(MediaFile, requested)) return;
             ShowError($"Failed to load audio: {ex.Message}");
         }
     }
