@@ -126,9 +126,11 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
                     __that._component_9 = transcriptReadyText;
                     ApplyResource(transcriptReadyText, FrameworkElement.StyleProperty, "LabelSmall", false);
                     ApplyResource(transcriptReadyText, TextBlock.ForegroundProperty, "OnSecondaryContainerBrush", true);
-                    var transcriptReadyChip = new Border { Opacity = 0.15, CornerRadius = new CornerRadius(6), Padding = new Thickness(6, 2, 6, 2), Child = transcriptReadyText };
+                    transcriptReadyText.Margin = new Thickness(6, 2, 6, 2);
+                    var transcriptReadyBackground = new Border { Opacity = 0.15, CornerRadius = new CornerRadius(6) };
+                    var transcriptReadyChip = new Border { CornerRadius = new CornerRadius(6), Child = new Grid { Children = { transcriptReadyBackground, transcriptReadyText } } };
                     __that._component_10 = transcriptReadyChip;
-                    ApplyResource(transcriptReadyChip, Border.BackgroundProperty, "OnSecondaryContainerBrush", true);
+                    ApplyResource(transcriptReadyBackground, Border.BackgroundProperty, "OnSecondaryContainerBrush", true);
                     transcriptReadyChip.SetBinding(UIElement.VisibilityProperty, VisibilityBinding("TranscriptReady", "BoolToVisibilityConverter"));
                     statusRow.Children.Add(transcriptReadyChip);
 
@@ -136,9 +138,11 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
                     __that._component_11 = errorText;
                     ApplyResource(errorText, FrameworkElement.StyleProperty, "LabelSmall", false);
                     ApplyResource(errorText, TextBlock.ForegroundProperty, "ErrorBrush", true);
-                    var errorChip = new Border { Opacity = 0.2, CornerRadius = new CornerRadius(6), Padding = new Thickness(6, 2, 6, 2), Child = errorText };
+                    errorText.Margin = new Thickness(6, 2, 6, 2);
+                    var errorBackground = new Border { Opacity = 0.2, CornerRadius = new CornerRadius(6) };
+                    var errorChip = new Border { CornerRadius = new CornerRadius(6), Child = new Grid { Children = { errorBackground, errorText } } };
                     __that._component_12 = errorChip;
-                    ApplyResource(errorChip, Border.BackgroundProperty, "ErrorBrush", true);
+                    ApplyResource(errorBackground, Border.BackgroundProperty, "ErrorBrush", true);
                     errorChip.SetBinding(UIElement.VisibilityProperty, VisibilityBinding("HasError", "BoolToVisibilityConverter"));
                     statusRow.Children.Add(errorChip);
 
