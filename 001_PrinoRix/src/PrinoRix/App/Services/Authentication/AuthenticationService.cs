@@ -205,14 +205,21 @@ public class AuthenticationService : IAuthenticationService
 
             var response = await _apiClient.RefreshTokenAsync(request, cancellationToken);
 
-            // Any refresh failure drops every stored token. After that, the next call returns
-            // false at the missing-refresh-token check instead of retrying.
+            // A refresh the server refuses drops every stored token. After that, the next call
+            // returns false at the missing-refresh-token check instead of retrying. A request that
+            // never reached the server (status 0, e.g. offline) keeps them for the next try.
             if (!response.IsSuccess || response.Data == null)
             {
                 _logger.LogWarning("Token refresh failed: {Error}", response.Error);
 
                 // Clear tokens on failed refresh
-                await ClearAuthStateAsync();
+                if (response.StatusCode != 0)
+                {
+                    await ClearAuthStateAsync();
+                    return false;
+                }
+                _currentUser = null;
+                _isAuthenticated = false;
                 return false;
             }
 
@@ -231,7 +238,8 @@ public class AuthenticationService : IAuthenticationService
         catch (Exception ex)
         {
             _logger.LogError(ex, "Token refresh failed with exception");
-            await ClearAuthStateAsync();
+            _currentUser = null;
+            _isAuthenticated = false;
             return false;
         }
     }
