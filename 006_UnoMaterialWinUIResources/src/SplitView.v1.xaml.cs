@@ -299,6 +299,7 @@ namespace Uno.Material.WinUI.__Resources
 			}, delegate(global::Microsoft.UI.Xaml.Controls.Grid c264)
 			{
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c264, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);
+				c264.CreationComplete();
 			});
 
 			if (mpg is global::Microsoft.UI.Xaml.FrameworkElement mpg_fe)
