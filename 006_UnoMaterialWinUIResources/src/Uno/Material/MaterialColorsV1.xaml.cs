@@ -34,9 +34,17 @@ namespace Uno.Material
 
 		private static void OnColorPaletteOverrideSourceChanged(DependencyObject dependencyObject, DependencyPropertyChangedEventArgs args)
 		{
-			// The value goes into a static field shared by every instance, not into this one, so
-			// the last assignment on any instance wins.
+			// The value is merged into this instance and also kept in a static field shared by every
+			// instance, so instances constructed later pick up the last assignment on any instance.
 			ColorPaletteOverrideSource = args.NewValue as string;
+
+			if (dependencyObject is MaterialColorsV1 colors && !string.IsNullOrWhiteSpace(ColorPaletteOverrideSource))
+			{
+				colors.MergedDictionaries.Add(new ResourceDictionary
+				{
+					Source = new Uri(ColorPaletteOverrideSource)
+				});
+			}
 		}
 
 		public MaterialColorsV1()
@@ -47,7 +55,8 @@ namespace Uno.Material
 			});
 
 			// This is read during construction, before this instance's own OverrideSource can be
-			// set, so only a value set on an earlier instance takes effect here.
+			// set, so only a value set on an earlier instance takes effect here; this instance's
+			// own value is merged when it is set.
 			if (!string.IsNullOrWhiteSpace(ColorPaletteOverrideSource))
 			{
 				// This is merged after the base palette, so colors it defines with the same keys
