@@ -275,7 +275,7 @@ namespace Uno.Material.WinUI.__Resources
 
 
 				__owner_8.SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						Path = "Background",
