@@ -131,7 +131,7 @@ namespace Uno.Material.WinUI.__Resources
 				// The Background binding sits on the root grid, so the pressed and disabled
 				// dimming also fades the background.
 				grid_1.SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						Path = "Background",
