@@ -288,7 +288,7 @@ namespace Uno.Material.WinUI.__Resources
 						// This repeats the base thickness of 0,0,0,4. The bar height stays the
 						// same whichever severity is active.
 						__RootInstanceVisualStateGroup0State2_Apply.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_SeverityLevelSubject,  "BorderThickness"), "0,0,0,4"));
-						__RootInstanceVisualStateGroup0State2_Apply.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_StandardIconSubject,  "Glyph"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("InfoBarSuccessIconGlyph", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
+						__RootInstanceVisualStateGroup0State2_Apply.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_StandardIconSubject,  "Glyph"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("InfoBarErrorIconGlyph", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
 					});
 				} ), mergedpages_v1_c15678b9f7eb6ae0d4e176be633434faXamlApplyExtensions.mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() { Name="Warning"}, __RootInstanceVisualStateGroup0State3_Apply =>
 				{
@@ -298,7 +298,7 @@ namespace Uno.Material.WinUI.__Resources
 						__RootInstanceVisualStateGroup0State3_Apply.Name="Warning";
 						__RootInstanceVisualStateGroup0State3_Apply.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_SeverityLevelSubject,  "BorderBrush"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("InfoBarWarningSeverityBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
 						__RootInstanceVisualStateGroup0State3_Apply.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_SeverityLevelSubject,  "BorderThickness"), "0,0,0,4"));
-						__RootInstanceVisualStateGroup0State3_Apply.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_StandardIconSubject,  "Glyph"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("InfoBarSuccessIconGlyph", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
+						__RootInstanceVisualStateGroup0State3_Apply.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_StandardIconSubject,  "Glyph"), Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("InfoBarWarningIconGlyph", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
 					});
 				} ), mergedpages_v1_c15678b9f7eb6ae0d4e176be633434faXamlApplyExtensions.mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa_XamlApply(new global::Microsoft.UI.Xaml.VisualState() { Name="Success"}, __RootInstanceVisualStateGroup0State4_Apply =>
 				{
