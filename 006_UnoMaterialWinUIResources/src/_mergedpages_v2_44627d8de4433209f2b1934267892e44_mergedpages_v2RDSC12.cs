@@ -161,14 +161,14 @@ namespace Uno.Material.WinUI.__Resources
                         __that.PlaceholderElement = c423;
                         global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c423, 1);
                         // The in-field placeholder is visible only while nothing is selected. A
-                        // null selection or a failed binding gives "Collapsed" here, so whether it
-                        // shows depends on the converter's result for a present value.
+                        // null selection gives "Visible" and a failed binding gives "Collapsed"
+                        // here. For a present value, the converter's result decides.
                         c423.SetBinding(global::Microsoft.UI.Xaml.UIElement.VisibilityProperty, new global::Microsoft.UI.Xaml.Data.Binding
                         {
                             Path = "SelectedItem",
                             RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
                             Converter = (global::Microsoft.UI.Xaml.Data.IValueConverter)global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic( "NullToVisible", typeof(global::Microsoft.UI.Xaml.Data.IValueConverter), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext()),
-                            TargetNullValue = "Collapsed",
+                            TargetNullValue = "Visible",
                             FallbackValue = "Collapsed"
                         });
                         // Foreground comes from a theme resource, and every common and focus state
