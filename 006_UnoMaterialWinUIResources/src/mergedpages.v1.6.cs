@@ -796,10 +796,11 @@ namespace Uno.Material.WinUI.__Resources
 							global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c1329, () =>
 							{
 								c1329.Name = "Focused";
-								// Focused changes only the border brush and the label color. The
-								// label's position is left to HeaderStates, so focus alone never
-								// moves the label.
+								// Focused changes the border brush, the label color and the focus
+								// underline's width. The label's position is left to HeaderStates,
+								// so focus alone never moves the label.
 								c1329.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_RootSubject, "BorderBrush"), /* TextBoxFilledFocusIndicatorColorBrush */ global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextBoxFilledFocusIndicatorColorBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
+								c1329.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedBorder_ScaleTransformSubject, "ScaleX"), ((object)("1"))));
 								c1329.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_PlaceholderElementSubject, "Foreground"), /* TextBoxLabelFocusColorBrush */ global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"TextBoxLabelFocusColorBrush", typeof(object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
 							});
 						})),
