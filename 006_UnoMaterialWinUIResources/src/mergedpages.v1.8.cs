@@ -657,6 +657,16 @@ namespace Uno.Material.WinUI.__Resources
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRow(c1661, 1);
 						global::Microsoft.UI.Xaml.Controls.Grid.SetRowSpan(c1661, 3);
 						global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(c1661, 2);
+						c1661.SetBinding((DependencyProperty)global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+						{	Path = new global::Microsoft.UI.Xaml.PropertyPath("OnContent"),
+							RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(){ Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent },
+						}
+						);
+						c1661.SetBinding((DependencyProperty)global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+						{	Path = new global::Microsoft.UI.Xaml.PropertyPath("OnContentTemplate"),
+							RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(){ Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent },
+						}
+						);
 						// Foreground, HorizontalContentAlignment and VerticalContentAlignment all
 						// come from the templated parent. The content's text colour therefore
 						// follows the same Foreground that also fills the on-state knob and its
