@@ -100,7 +100,7 @@ namespace Uno.Material.WinUI.__Resources
 						// The focus overlay is painted with the button's Foreground, so it follows
 						// the text colour. Its strength comes only from the Opacity set in the
 						// Focused state.
-						c111.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), } );
+						c111.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), } );
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(c111, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 					c111.CreationComplete();
 					}
