@@ -76,7 +76,7 @@ namespace Uno.Material.WinUI.__Resources
 				@__that.RootGrid = appliedRootGrid;
 				// RootGrid and MainEllipse both bind to BorderBrush and BorderThickness, so a
 				// border set on the control is drawn twice: around the grid and around the dot.
-				appliedRootGrid.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = new global::Microsoft.UI.Xaml.PropertyPath(@"Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+				appliedRootGrid.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = new global::Microsoft.UI.Xaml.PropertyPath(@"Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				appliedRootGrid.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = new global::Microsoft.UI.Xaml.PropertyPath(@"BorderBrush"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				appliedRootGrid.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = new global::Microsoft.UI.Xaml.PropertyPath(@"BorderThickness"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				// These are the default button dimensions. The VerticalOrientation setters replace
