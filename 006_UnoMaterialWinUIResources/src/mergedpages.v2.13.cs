@@ -335,6 +335,7 @@ namespace Uno.Material.WinUI.__Resources
 			nestedInstance__DataTemplate_Build = mergedpages_v2_44627d8de4433209f2b1934267892e44XamlApplyExtensions.mergedpages_v2_44627d8de4433209f2b1934267892e44_XamlApply(instance_1, static (global::Microsoft.UI.Xaml.Controls.Grid c58) =>
 			{
 				 c58.IsParsing = true;
+				 c58.CreationComplete();
 				return;
 			});
 			// Only a root that has no name scope yet takes this class's scope, so a scope already
