@@ -407,14 +407,14 @@ namespace Uno.Material.WinUI.__Resources
 												{
 													__rootInstance12.Name = "Disabled";
 													// In the Disabled state, Root's BorderBrush is
-													// filled from the OutlinedButtonBackgroundDisabled
+													// filled from the OutlinedButtonBorderBrushDisabled
 													// resource.
 													__rootInstance12.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 														new global::Microsoft.UI.Xaml.Setter(
-															new global::Microsoft.UI.Xaml.TargetPropertyPath(_RootSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderBrush") /* <Setter Target="Root.BorderBrush" Value="{ThemeResource OutlinedButtonBackgroundDisabled}"/> */,
-															global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("OutlinedButtonBackgroundDisabled", typeof(object) /* Specialized for ThemeResourceExtension */, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext()) /* {ThemeResource OutlinedButtonBackgroundDisabled} */
+															new global::Microsoft.UI.Xaml.TargetPropertyPath(_RootSubject, (global::Microsoft.UI.Xaml.PropertyPath)"BorderBrush") /* <Setter Target="Root.BorderBrush" Value="{ThemeResource OutlinedButtonBorderBrushDisabled}"/> */,
+															global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("OutlinedButtonBorderBrushDisabled", typeof(object) /* Specialized for ThemeResourceExtension */, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext()) /* {ThemeResource OutlinedButtonBorderBrushDisabled} */
 														)
-														, "OutlinedButtonBackgroundDisabled", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext()) /* {ThemeResource OutlinedButtonBackgroundDisabled} */);
+														, "OutlinedButtonBorderBrushDisabled", GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext()) /* {ThemeResource OutlinedButtonBorderBrushDisabled} */);
 													__rootInstance12.Setters.Add(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
 														new global::Microsoft.UI.Xaml.Setter(
 															new global::Microsoft.UI.Xaml.TargetPropertyPath(_IconPresenterSubject, (global::Microsoft.UI.Xaml.PropertyPath)"Foreground") /* <Setter Target="IconPresenter.Foreground" Value="{ThemeResource OutlinedButtonIconForegroundDisabled}"/> */,
