@@ -190,7 +190,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that.RootGrid = o;
 				o.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = (global::Microsoft.UI.Xaml.PropertyPath)"Height", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(){Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 				o.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = (global::Microsoft.UI.Xaml.PropertyPath)"Width", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(){Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
-				o.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(){Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
+				o.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(){Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}});
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(
 					o, 
 					new global::Microsoft.UI.Xaml.VisualStateGroup[]{
