@@ -519,7 +519,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that.Root = c1621;
 				// Background and CornerRadius are bound on Root, so the rounded fill covers the
 				// icon, text and both lines. The states override Background through setters.
-				c1621.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
+				c1621.SetBinding(Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { 
 					Path = "Background",
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } 
 					}
