@@ -77,7 +77,7 @@ namespace Uno.Material.WinUI.__Resources
 				// The grid's Background follows the templated control's Background. The Pressed
 				// and Disabled states change only the grid's Opacity, so they dim both the
 				// background and the content.
-				cRootGrid_1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path="Background", RelativeSource= new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)} );
+				cRootGrid_1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path="Background", RelativeSource= new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)} );
 				// Only Pressed and Disabled carry setters. Normal and PointerOver are registered
 				// by name with nothing to change, so moving into either of them takes away the
 				// opacity set by the other two.
