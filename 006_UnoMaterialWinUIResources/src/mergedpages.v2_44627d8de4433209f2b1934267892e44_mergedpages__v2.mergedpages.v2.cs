@@ -154,7 +154,7 @@ namespace Uno.Material.WinUI.__Resources
 					// The grid background follows the control's Background, and the hover, press
 					// and focus storyboards temporarily replace it with their own brushes.
 					instance.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding
 						{
 							Path = "Background",
