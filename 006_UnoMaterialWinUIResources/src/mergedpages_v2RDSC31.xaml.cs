@@ -101,7 +101,7 @@ namespace Uno.Material.WinUI.__Resources
 				// The grid takes its background, border and corner radius from the templated
 				// button, so those button properties style the whole surface. Only Background is
 				// overridden by the visual states.
-				__that.LayoutRoot = c1399;c1399.SetBinding( global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding( ) { 
+				__that.LayoutRoot = c1399;c1399.SetBinding( global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding( ) { 
 					Path = @"Background", 
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) 
 					});c1399.SetBinding( global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding( ) { 
