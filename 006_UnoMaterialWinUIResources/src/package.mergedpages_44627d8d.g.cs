@@ -8,7 +8,7 @@ namespace Uno.Material.WinUI.__Resources
 		{
 			internal void mgo(global::Microsoft.UI.Xaml.Controls.Grid grid)
 			{
-				((((global::Microsoft.UI.Xaml.UIElement)(grid))).SetBinding((global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty), (new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)(@"Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) })));
+				((((global::Microsoft.UI.Xaml.UIElement)(grid))).SetBinding((global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty), (new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)(@"Background"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) })));
 				((((global::Microsoft.UI.Xaml.UIElement)(grid))).SetBinding((global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty), (new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)(@"BorderBrush"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) })));
 				((((global::Microsoft.UI.Xaml.UIElement)(grid))).SetBinding((global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty), (new global::Microsoft.UI.Xaml.Data.Binding() { Path = (global::Microsoft.UI.Xaml.PropertyPath)(@"BorderThickness"), RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) })));
 				global::Microsoft.UI.Xaml.VisualStateGroup[] visualStateGroups = new global::Microsoft.UI.Xaml.VisualStateGroup[] 
