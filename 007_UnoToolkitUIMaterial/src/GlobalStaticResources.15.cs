@@ -59,7 +59,7 @@ namespace Uno.Toolkit.UI.Material
 			, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 => {__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("FabTabBarItemPadding", typeof(object), __ParseContext_);}
 			)));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.SetterBase>)(style.Setters)).Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
-			Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "FabTabBarItemBackground", __ParseContext_, true, false)
+			Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "FabTabBarItemBackground", __ParseContext_, true, false)
 			, new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 => {__p1.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("FabTabBarItemBackground", typeof(object), __ParseContext_);}
 			)));
 			((global::Microsoft.UI.Xaml.DependencyObjectCollection<Microsoft.UI.Xaml.SetterBase>)(style.Setters)).Add(mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
