@@ -88,7 +88,7 @@ namespace Uno.Toolkit.UI.Material
 						}
 					),
 					mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
-						new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.ApplyThemeResourceUpdateValues("FabTabBarItemBackground", __ParseContext_, true, false),
+						new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.ApplyThemeResourceUpdateValues("FabTabBarItemBackground", __ParseContext_, true, false),
 						__p1 => 
 						{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("FabTabBarItemBackground", typeof(object), __ParseContext_);
