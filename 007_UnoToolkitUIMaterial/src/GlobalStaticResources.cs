@@ -229,7 +229,7 @@ global::Uno.Toolkit.UI.Material.GlobalStaticResources.mergedpages_UWP_v1_22c872b
 false
 
 }, new global::Microsoft.UI.Xaml.Setter{Property = global::Uno.Toolkit.UI.SafeArea.InsetsProperty, Value=
-global::Uno.Toolkit.UI.SafeArea.InsetMask.Top
+global::Uno.Toolkit.UI.SafeArea.InsetMask.Bottom
 
 }, new global::Microsoft.UI.Xaml.Setter{Property = global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemsPanelProperty, Value=
 new global::Microsoft.UI.Xaml.Controls.ItemsPanelTemplate(__ResourceOwner_1, Build_ResDicΞ24_StyΞ3_Set_ValΞ0_ItePanTem)
