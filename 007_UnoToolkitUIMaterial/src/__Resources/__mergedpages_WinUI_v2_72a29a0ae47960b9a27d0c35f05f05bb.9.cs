@@ -47,7 +47,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					// Background, BorderBrush and BorderThickness follow the hosting item, so
 					// setting them on the item restyles the root without touching this template.
 					__p1.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding()
 						{
 							Path = "Background",
