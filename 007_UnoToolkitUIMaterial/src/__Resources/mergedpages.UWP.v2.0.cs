@@ -68,7 +68,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					Path = new global::Microsoft.UI.Xaml.PropertyPath("HorizontalAlignment"), 
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				});
-				d.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding  
+				d.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding  
 				{ 
 					Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"), 
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
