@@ -22,7 +22,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.FrameworkElement.MaxHeightProperty, "MaxHeight");
 					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, "HorizontalAlignment");
 					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.FrameworkElement.VerticalAlignmentProperty, "VerticalAlignment");
-					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "Background");
+					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "Background");
 					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "BorderBrush");
 					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, "BorderThickness");
 					BindToTemplatedParent(__p1, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, "CornerRadius");
