@@ -98,7 +98,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					__that.Root = __p1;
 					// Background, BorderBrush and BorderThickness are bound on Root, so the frame
 					// stays fixed while only the presenter moves.
-					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateTemplatedParentBinding("Background"));
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, CreateTemplatedParentBinding("Background"));
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, CreateTemplatedParentBinding("BorderBrush"));
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, CreateTemplatedParentBinding("BorderThickness"));
 					// The array has exactly one slot because only IndicatorTransitionStates is
