@@ -43,7 +43,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					__p1.SetBinding(FrameworkElement.MaxHeightProperty, new Binding{Path="MaxHeight", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
 					__p1.SetBinding(FrameworkElement.MarginProperty, new Binding{Path="Margin", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
 					__p1.SetBinding(FrameworkElement.HorizontalAlignmentProperty, new Binding{Path="HorizontalAlignment", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
-					__p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Binding{Path="Background", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
+					__p1.SetBinding(Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty, new Binding{Path="Background", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
 					__p1.SetBinding(Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new Binding{Path="BorderBrush", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
 					__p1.SetBinding(Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new Binding{Path="BorderThickness", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
 					__p1.SetBinding(Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new Binding{Path="CornerRadius", RelativeSource=new RelativeSource(RelativeSourceMode.TemplatedParent)});
