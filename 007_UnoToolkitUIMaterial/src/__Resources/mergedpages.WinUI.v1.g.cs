@@ -12,7 +12,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					__that.LayoutRoot = __p1;
 ;
 					__p1.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						global::Microsoft.UI.Xaml.Controls.Grid.BackgroundProperty,
 						new global::Microsoft.UI.Xaml.Data.Binding {
 							Path = "Background",
 							
