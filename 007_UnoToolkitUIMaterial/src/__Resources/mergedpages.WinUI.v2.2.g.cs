@@ -105,7 +105,7 @@ Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::
 				}));
 				__rootInstance = mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(element__35, (global::Microsoft.UI.Xaml.Controls.Grid __rootInstance) =>
 				{
-					__rootInstance.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
+					__rootInstance.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
 					{
 						Path = "Background"			,
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource{
