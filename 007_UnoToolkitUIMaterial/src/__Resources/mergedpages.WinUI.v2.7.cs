@@ -266,6 +266,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				{
 					__nameScope.RegisterName(@"TabBarGrid", __owner);
 					__that.TabBarGrid = __owner;
+					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(__owner, new[] { VisualStates_VisualStateGroup_0(), VisualStates_VisualStateGroup_1() });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner, "ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml");
 					__owner.CreationComplete();
 				});
