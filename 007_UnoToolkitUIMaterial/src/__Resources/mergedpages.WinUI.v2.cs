@@ -32,7 +32,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     BindToTemplatedParent(gridRoot, FrameworkElement.MaxHeightProperty, "MaxHeight");
                     BindToTemplatedParent(gridRoot, FrameworkElement.MarginProperty, "Margin");
                     BindToTemplatedParent(gridRoot, FrameworkElement.HorizontalAlignmentProperty, "HorizontalAlignment");
-                    BindToTemplatedParent(gridRoot, FrameworkElement.BackgroundProperty, "Background");
+                    BindToTemplatedParent(gridRoot, Grid.BackgroundProperty, "Background");
                     BindToTemplatedParent(gridRoot, Grid.BorderThicknessProperty, "BorderThickness");
                     BindToTemplatedParent(gridRoot, Grid.BorderBrushProperty, "BorderBrush");
                     BindToTemplatedParent(gridRoot, Grid.CornerRadiusProperty, "CornerRadius");
