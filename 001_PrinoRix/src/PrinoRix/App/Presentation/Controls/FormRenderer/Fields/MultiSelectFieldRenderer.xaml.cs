@@ -140,14 +140,14 @@ public sealed partial class MultiSelectFieldRenderer : FieldRendererBase
                 var option = new MultiSelectOption();
                 if (item.TryGetProperty("value", out var value))
                 {
-                    // GetString throws for a JSON value that is neither a string nor null, such as
-                    // a number. A missing or null value becomes an empty string.
-                    option.Value = value.GetString() ?? string.Empty;
+                    // A number or boolean is taken as its JSON text. A null value becomes an empty
+                    // string.
+                    option.Value = value.ToString() ?? string.Empty;
                 }
                 if (item.TryGetProperty("label", out var label))
                 {
                     // A null label falls back to the value.
-                    option.Label = label.GetString() ?? option.Value;
+                    option.Label = label.ValueKind == JsonValueKind.Null ? option.Value : (label.ToString() ?? option.Value);
                 }
                 else
                 {
