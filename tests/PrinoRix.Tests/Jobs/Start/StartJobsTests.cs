@@ -87,6 +87,19 @@ public sealed class StartJobsTests : IAsyncLifetime
             await login.Login(default);
         }
 
+        // With the access token expired, a refresh that is cancelled or finds the server unreachable
+        // keeps the stored session for the next run.
+        _tokens.ExpiresAt = DateTime.UtcNow;
+        using (var cancelledRun = new AppServices(_server, _tokens))
+            Assert.False(await cancelledRun.Auth.RefreshAsync(new CancellationToken(true)));
+        var unreachable = await ApiServer.StartAsync();
+        using (var offlineRun = new AppServices(unreachable, _tokens))
+        {
+            var auth = offlineRun.Auth;
+            await unreachable.DisposeAsync();
+            Assert.False(await auth.RefreshAsync());
+        }
+
         using var nextRun = new AppServices(_server, _tokens);
         Assert.True(await nextRun.Auth.RefreshAsync());
         Assert.Equal(Email, nextRun.Auth.CurrentUser?.Email);
