@@ -1,3 +1,5 @@
+using System.Text.Json;
+using Microsoft.UI.Xaml.Controls;
 using PrinoRix.App.Presentation.Controls.FormRenderer.Fields;
 using PrinoRix.App.Shared.Services.Api.Models;
 using Xunit;
@@ -33,5 +35,20 @@ public class FieldRendererTests
         Assert.Equal("Consent is required", emptyError);
         Assert.True(renderer.Validate());
         Assert.Null(renderer.ValidationError);
+    }
+
+    [Fact]
+    public void SelectOptions_WithNumberValues_AreListedAndSelectable()
+    {
+        var options = JsonSerializer.Deserialize<JsonElement>("""[{"value": 1, "label": "One"}, {"value": 2, "label": null}]""");
+        var renderer = new SelectFieldRenderer
+        {
+            FieldDefinition = new FormFieldDefinition { Id = "field_1", Type = FormFieldTypes.Select, Label = "Count", Options = new() { ["options"] = options } }
+        };
+        renderer.Value = "2";
+
+        var comboBox = (ComboBox)renderer.FindName("InputComboBox");
+        Assert.Equal(["One", "2"], ((IEnumerable<SelectOption>)comboBox.ItemsSource).Select(o => o.Label));
+        Assert.Equal("2", ((SelectOption)comboBox.SelectedItem).Value);
     }
 }
