@@ -120,6 +120,8 @@ public sealed class StartJobsTests : IAsyncLifetime
         // A main shell left from an earlier sign-in and the current one.
         var mainShells = new[] { app.Create<MainShellViewModel>(navigator), app.Create<MainShellViewModel>(navigator) };
         var settings = app.Create<SettingsModel>(navigator, new NoThemeService());
+        // The shells load the signed-in user as they start; sign-out comes after that.
+        await LogsApp.Until(() => Task.FromResult(mainShells.All(mainShell => mainShell.CurrentUser is not null)));
 
         await settings.Logout(default);
         // LoggedOut handlers navigate asynchronously: wait for the first request, then for any extra ones.
