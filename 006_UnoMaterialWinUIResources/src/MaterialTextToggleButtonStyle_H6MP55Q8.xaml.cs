@@ -56,7 +56,7 @@ namespace Uno.Material.WinUI.__Resources
 						this.HoverOverlay = _;
 						// Overlay brushes are theme resources applied to Background. The overlays'
 						// visibility comes only from Opacity.
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "TextToggleButtonBorderBrushHoverOverlay", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextToggleButtonBorderBrushHoverOverlay", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 						_.CreationComplete();
 					}),
@@ -69,7 +69,7 @@ namespace Uno.Material.WinUI.__Resources
 						_component_1 = _;
 						__nameScope.RegisterName("FocusedOverlay", _);
 						this.FocusedOverlay = _;
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "TextToggleButtonBorderBrushFocusedOverlay", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextToggleButtonBorderBrushFocusedOverlay", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 						_.CreationComplete();
 					}),
@@ -84,7 +84,7 @@ namespace Uno.Material.WinUI.__Resources
 						_component_2 = _;
 						__nameScope.RegisterName("SelectedOverlay", _);
 						this.SelectedOverlay = _;
-						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "TextToggleButtonBorderBrushSelectedOverlay", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
+						global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(_, Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "TextToggleButtonBorderBrushSelectedOverlay", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(_, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 						_.CreationComplete();
 					}),
@@ -231,7 +231,7 @@ namespace Uno.Material.WinUI.__Resources
 				this.Root = _;
 				// Root draws the button's background, border and corner radius from the templated
 				// parent. The state setters below override Background and BorderBrush per state.
-				_.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
+				_.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() {
 						Path = (global::Microsoft.UI.Xaml.PropertyPath) ((object) "Background" ),
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 					}

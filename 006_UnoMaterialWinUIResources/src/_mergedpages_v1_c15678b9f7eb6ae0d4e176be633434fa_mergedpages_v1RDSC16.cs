@@ -413,7 +413,7 @@ namespace Uno.Material.WinUI.__Resources
 			nnn3.Content = global::Uno.Material.WinUI.__Resources.mergedpages_v1_c15678b9f7eb6ae0d4e176be633434faXamlApplyExtensions.mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa_XamlApply(nnn4, (nnn32 =>
 			{
 				nnn32.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Height", RelativeSource = global::Microsoft.UI.Xaml.Data.RelativeSource.TemplatedParent });
-				nnn32.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = global::Microsoft.UI.Xaml.Data.RelativeSource.TemplatedParent });
+				nnn32.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = global::Microsoft.UI.Xaml.Data.RelativeSource.TemplatedParent });
 				nnn32.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "CornerRadius", RelativeSource = global::Microsoft.UI.Xaml.Data.RelativeSource.TemplatedParent });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(nnn32, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);
 				nnn4.CreationComplete();

@@ -246,7 +246,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that.ContentRoot = __ContentRoot_Apply;
 				// Background is bound on ContentRoot and also on Root further down. The surface
 				// under the shadow and the content area then use the same brush.
-				__ContentRoot_Apply.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding ("Background") { RelativeSource =  new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+				__ContentRoot_Apply.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding ("Background") { RelativeSource =  new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				__ContentRoot_Apply.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding ("BorderBrush") { RelativeSource =  new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				__ContentRoot_Apply.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding ("BorderThickness") { RelativeSource =  new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				// CornerRadius is bound on both Root and ContentRoot, so the shadow outline and

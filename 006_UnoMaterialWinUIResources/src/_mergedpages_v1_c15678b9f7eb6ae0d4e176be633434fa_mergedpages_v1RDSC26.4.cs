@@ -42,7 +42,7 @@ namespace Uno.Material.WinUI.__Resources
 
 				// These four properties mirror the button's own values, so a style setter or local
 				// value on the button restyles the border without changing the template.
-				contentBorder.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, TemplatedParentBinding("Background"));
+				contentBorder.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, TemplatedParentBinding("Background"));
 				contentBorder.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, TemplatedParentBinding("BorderBrush"));
 				contentBorder.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, TemplatedParentBinding("BorderThickness"));
 				contentBorder.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, TemplatedParentBinding("CornerRadius"));

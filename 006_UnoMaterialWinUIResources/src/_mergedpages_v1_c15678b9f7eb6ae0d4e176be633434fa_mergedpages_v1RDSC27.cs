@@ -274,7 +274,7 @@ namespace Uno.Material.WinUI.__Resources
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(grid, 2);
 				// The background follows PaneBackground on the templated parent, so changing that
 				// property on the control restyles the pane without rebuilding the template.
-				grid.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding()
+				grid.SetBinding(Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding()
 				{
 					Path = (PropertyPath)"PaneBackground",
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),

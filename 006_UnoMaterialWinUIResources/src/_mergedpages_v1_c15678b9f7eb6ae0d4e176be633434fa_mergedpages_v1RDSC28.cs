@@ -386,7 +386,7 @@ namespace Uno.Material.WinUI.__Resources
 			// The control's Padding becomes the grid's Margin. The Background bound below
 			// therefore does not paint the padded area.
 			layoutRoot.SetBinding(FrameworkElement.MarginProperty, TemplateBinding("Padding"));
-			layoutRoot.SetBinding(FrameworkElement.BackgroundProperty, TemplateBinding("Background"));
+			layoutRoot.SetBinding(Panel.BackgroundProperty, TemplateBinding("Background"));
 
 			var commonStates = new VisualStateGroup { Name = "CommonStates" };
 			// Normal has no setters, so entering it drops the other states' setter values and the

@@ -355,7 +355,7 @@ namespace Uno.Material.WinUI.__Resources
 		private void ApplyThumb(global::Microsoft.UI.Xaml.Controls.Primitives.Thumb thumb)
 		{
 			ApplyStaticResource(thumb, global::Microsoft.UI.Xaml.FrameworkElement.StyleProperty, "MaterialSliderThumbStyle");
-			thumb.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, TemplatedParentBinding("Foreground"));
+			thumb.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, TemplatedParentBinding("Foreground"));
 			thumb.SetBinding(global::Microsoft.UI.Xaml.UIElement.DataContextProperty, TemplatedParentBinding("Value"));
 			// With a Raw accessibility view, the thumb is left out of the control and content
 			// views. Assistive technology then sees the slider itself rather than a separate thumb

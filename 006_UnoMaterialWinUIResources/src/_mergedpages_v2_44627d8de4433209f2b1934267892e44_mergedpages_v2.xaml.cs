@@ -323,7 +323,7 @@ namespace Uno.Material.WinUI.__Resources
 				// Background setter. The pointer and selection setters override it only while they
 				// are active.
 				c1513.SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						Path = "Background",

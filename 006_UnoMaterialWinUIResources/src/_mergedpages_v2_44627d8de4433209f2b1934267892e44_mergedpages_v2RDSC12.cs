@@ -303,7 +303,7 @@ namespace Uno.Material.WinUI.__Resources
                             Path = "Padding",
                             RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
                         });
-                        c428.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
+                        c428.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
                         {
                             Path = "Background",
                             RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
@@ -429,7 +429,7 @@ namespace Uno.Material.WinUI.__Resources
                         __nameScope.RegisterName("PopupBorder", c432);
                         __that.PopupBorder = c432;
                         global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource( c432, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, "ComboBoxCornerRadius", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
-                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource( c432, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ComboBoxDropDownBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
+                        global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource( c432, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ComboBoxDropDownBackground", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
                         global::Uno.UI.FrameworkElementHelper.SetBaseUri( c432, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
                         c432.CreationComplete();
                     }

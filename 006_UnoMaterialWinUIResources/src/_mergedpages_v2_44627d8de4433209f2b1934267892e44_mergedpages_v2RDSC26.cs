@@ -116,7 +116,7 @@ namespace Uno.Material.WinUI.__Resources
 								// This fills _ContentSubject, which the Background, BorderBrush
 								// and Opacity setters of every common state target.
 								__that.Content = ___Content5_Grid_Instance2;
-								___Content5_Grid_Instance2.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+								___Content5_Grid_Instance2.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 								{
 									Path = @"Background",
 									RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),
@@ -167,7 +167,7 @@ namespace Uno.Material.WinUI.__Resources
 				{
 					// The root takes only Background from the button. Border, size, alignment and
 					// padding are all applied to the inner grid.
-					__rootInstance1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+					__rootInstance1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						Path = @"Background",
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent),

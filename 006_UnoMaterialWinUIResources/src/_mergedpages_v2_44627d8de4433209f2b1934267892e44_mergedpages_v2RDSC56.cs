@@ -500,7 +500,7 @@ namespace Uno.Material.WinUI.__Resources
 					// Background and CornerRadius come from the control. The state setters for
 					// Background override the binding only while their state is active.
 					instance
-						.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent), }
+						.SetBinding(Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent), }
 						);
 					instance
 						.SetBinding(Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, new Microsoft.UI.Xaml.Data.Binding { Path = (global::Microsoft.UI.Xaml.PropertyPath)"CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(RelativeSourceMode.TemplatedParent), }

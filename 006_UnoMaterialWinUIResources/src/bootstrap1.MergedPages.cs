@@ -151,7 +151,7 @@ namespace Uno.Material.WinUI.__Resources
 			instance2.Content = mergedpages_v1_c15678b9f7eb6ae0d4e176be633434faXamlApplyExtensions.mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa_XamlApply(instance3, (c326)=>{
 				__nameScope.RegisterName("Root", c326);
 				__that.Root = c326;
-				c326.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Background", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+				c326.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{Path = "Background", RelativeSource=new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c326, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);
 				c326.CreationComplete();
 			});

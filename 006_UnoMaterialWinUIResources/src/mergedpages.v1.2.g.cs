@@ -477,7 +477,7 @@ namespace Uno.Material.WinUI.__Resources
 				__nameScope.RegisterName(@"PressedBackground", __component_pressedbackground);
 				__that.PressedBackground = __component_pressedbackground;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__component_pressedbackground, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, @"MaterialComboBoxCornerRadius", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext());
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__component_pressedbackground, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, @"ComboBoxPressedHighlightThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__component_pressedbackground, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, @"ComboBoxPressedHighlightThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext());
 				global::Microsoft.UI.Xaml.Controls.Grid.SetColumnSpan(__component_pressedbackground, 2);
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__component_pressedbackground, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);
 				__component_pressedbackground.CreationComplete();
@@ -519,7 +519,7 @@ namespace Uno.Material.WinUI.__Resources
 				__nameScope.RegisterName(@"Highlight", __component_highlight);
 				__that.Highlight = __component_highlight;
 				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__component_highlight, global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, @"MaterialComboBoxCornerRadius", isThemeResourceExtension: false, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext());
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__component_highlight, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, @"ComboBoxSelectedBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__component_highlight, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, @"ComboBoxSelectedBackgroundThemeBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext());
 				__component_highlight.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, 
 				new global::Microsoft.UI.Xaml.Data.Binding()
 				{
@@ -784,7 +784,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that._component_8 = __component_scrollviewer;
 				__nameScope.RegisterName(@"ScrollViewer", __component_scrollviewer);
 				__that.ScrollViewer = __component_scrollviewer;
-				__component_scrollviewer.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+				__component_scrollviewer.SetBinding(global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, 
 				new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					Path = @"Background",
@@ -877,7 +877,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that._component_9 = __component_comboboxcontent;
 				__nameScope.RegisterName(@"ComboBoxContent", __component_comboboxcontent);
 				__that.ComboBoxContent = __component_comboboxcontent;
-				__component_comboboxcontent.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+				__component_comboboxcontent.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, 
 				new global::Microsoft.UI.Xaml.Data.Binding()
 				{
 					Path = @"Background",

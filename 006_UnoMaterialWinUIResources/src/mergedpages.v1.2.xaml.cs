@@ -373,7 +373,7 @@ namespace Uno.Material.WinUI.__Resources
 				Path = new global::Microsoft.UI.Xaml.PropertyPath("Padding"),
 				RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 			});
-			grid.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+			grid.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 			{
 				Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"),
 				RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)

@@ -265,7 +265,7 @@ namespace Uno.Material.WinUI.__Resources
 						CheckedBackgroundBorder = c329;
 						// Filled with the control's Background, the same brush the focus ring
 						// uses.
-						c329.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+						c329.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding{ Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(c329, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);
 						c329.CreationComplete();
 					}

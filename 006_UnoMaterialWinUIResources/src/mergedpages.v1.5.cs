@@ -416,7 +416,7 @@ namespace Uno.Material.WinUI.__Resources
 									global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c469, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "DatePickerFlyoutPresenterAcceptDismissHostGridHeight", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext());
 									// The button strip shares the hosting control's Background, so
 									// it matches the card behind it.
-									c469.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent} }
+									c469.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource { Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent} }
 ) ;
 									#endregion
 									Uno.UI.FrameworkElementHelper.SetBaseUri(c469, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);

@@ -712,7 +712,7 @@ namespace Uno.Material.WinUI.__Resources
 			{
 				this.__nameScope.RegisterName("Root", c1324);
 				__that.Root = c1324;
-				c1324.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
+				c1324.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
 				{
 					Path = "Background",
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent },

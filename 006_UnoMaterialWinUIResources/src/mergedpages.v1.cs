@@ -53,7 +53,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that.CommonStatesOverlay = border;
 				// The overlay fill follows the button's Foreground. Only its opacity changes per
 				// state, so the tint always matches the text colour.
-				border.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateTemplatedParentBinding("Foreground"));
+				border.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, CreateTemplatedParentBinding("Foreground"));
 				CompleteElement(border);
 			}));
 
@@ -67,7 +67,7 @@ namespace Uno.Material.WinUI.__Resources
 			{
 				__nameScope.RegisterName("FocusedOverlay", border);
 				__that.FocusedOverlay = border;
-				border.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateTemplatedParentBinding("Foreground"));
+				border.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, CreateTemplatedParentBinding("Foreground"));
 				CompleteElement(border);
 			}));
 
@@ -182,7 +182,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that.Root = grid;
 				// The root draws the templated parent's background and border. The ripple binds
 				// the same border values, so its edge and corner radius line up with the root.
-				grid.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, CreateTemplatedParentBinding("Background"));
+				grid.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, CreateTemplatedParentBinding("Background"));
 				grid.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, CreateTemplatedParentBinding("BorderBrush"));
 				grid.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, CreateTemplatedParentBinding("BorderThickness"));
 				grid.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, CreateTemplatedParentBinding("CornerRadius"));

@@ -62,7 +62,7 @@ namespace Uno.Material.WinUI.__Resources
 					// The overlay takes the button's Foreground as its background, so the hover
 					// and press tint always follows the text colour. It starts at opacity 0 and
 					// only the visual states make it show.
-					c73.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+					c73.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(c73, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);
 					c73.CreationComplete();
 				}
@@ -83,7 +83,7 @@ namespace Uno.Material.WinUI.__Resources
 					this.FocusedOverlay = c74 ;
 					// The focus overlay is separate from the hover and press overlay, so focus and
 					// pointer states can stack, and clearing one does not clear the other.
-					c74.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+					c74.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(c74, __baseUri_mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa);
 					c74.CreationComplete();
 				}
@@ -201,7 +201,7 @@ namespace Uno.Material.WinUI.__Resources
 						this._component_1 = c81;
 						__nameScope.RegisterName ( "Root" , c81 ) ;
 						this.Root = c81 ;
-						c81.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+						c81.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 						c81.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 						c81.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 						// The root's corner radius comes from a theme resource rather than from

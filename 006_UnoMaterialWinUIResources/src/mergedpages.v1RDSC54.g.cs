@@ -54,7 +54,7 @@ namespace Uno.Material.WinUI.__Resources
 
             __nameScope.RegisterName("RootGrid", rootGrid);
             __that.RootGrid = rootGrid;
-            rootGrid.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, TemplatedParentBinding("Background"));
+            rootGrid.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, TemplatedParentBinding("Background"));
             rootGrid.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, TemplatedParentBinding("BorderBrush"));
             rootGrid.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, TemplatedParentBinding("BorderThickness"));
 

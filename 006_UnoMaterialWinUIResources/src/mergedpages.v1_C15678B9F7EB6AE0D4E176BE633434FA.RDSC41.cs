@@ -250,7 +250,7 @@ namespace Uno.Material.WinUI.__Resources
 				// Root is registered only after all its children are built and named.
 				__nameScope.RegisterName("Root", let);
 				__that.Root = let;
-				let.SetBinding(FrameworkElement.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), });
+				let.SetBinding(Panel.BackgroundProperty, new Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), });
 				let.SetBinding(Grid.BorderBrushProperty, new Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), });
 				let.SetBinding(Grid.BorderThicknessProperty, new Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), });
 				let.SetBinding(Grid.CornerRadiusProperty, new Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent), });

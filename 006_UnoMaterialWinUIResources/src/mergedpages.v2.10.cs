@@ -211,7 +211,7 @@ internal class _mergedpages_v2_44627d8de4433209f2b1934267892e44_mergedpages_v2RD
 		{
 			__nameScope.RegisterName("LayoutRoot", c1547);
 			__that.LayoutRoot = c1547;
-			c1547.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+			c1547.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
 			{
 				Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 			});

@@ -488,7 +488,7 @@ namespace Uno.Material.WinUI.__Resources
                     __nameScope.RegisterName("FocusStateLayer", c87);
                     __that.FocusStateLayer = c87;
                     c87.SetBinding(
-                        global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+                        global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
                         new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }
                     );
                     global::Uno.UI.FrameworkElementHelper.SetBaseUri(c87, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
@@ -688,7 +688,7 @@ namespace Uno.Material.WinUI.__Resources
                 // the base values that the PointerOver, Pressed and Disabled setters replace and
                 // then restore when those states end.
                 c142.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+                    global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
                     new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }
                 );
                 c142.SetBinding(

@@ -315,7 +315,7 @@ namespace Uno.Material.WinUI.__Resources
 			// Chrome such as padding, background, border and corner radius all comes from the
 			// templated parent, so the item's style controls it.
 			grid.SetBinding(Grid.PaddingProperty, TemplatedParentBinding("Padding"));
-			grid.SetBinding(FrameworkElement.BackgroundProperty, TemplatedParentBinding("Background"));
+			grid.SetBinding(Panel.BackgroundProperty, TemplatedParentBinding("Background"));
 			grid.SetBinding(Grid.BorderBrushProperty, TemplatedParentBinding("BorderBrush"));
 			grid.SetBinding(Grid.BorderThicknessProperty, TemplatedParentBinding("BorderThickness"));
 			grid.SetBinding(Grid.CornerRadiusProperty, TemplatedParentBinding("CornerRadius"));

@@ -87,7 +87,7 @@ namespace Uno.Material.WinUI.__Resources
 					// The FocusStateLayer background is bound through a template binding. A change
 					// to the button's Foreground at runtime recolours the focus overlay without
 					// rebuilding it.
-					__rootInstance3.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } /* {TemplateBinding Foreground} */);
+					__rootInstance3.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Foreground", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } /* {TemplateBinding Foreground} */);
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__rootInstance3, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 					__rootInstance3.CreationComplete();
 				}
@@ -244,7 +244,7 @@ namespace Uno.Material.WinUI.__Resources
 				{
 					__nameScope.RegisterName("Root", __rootInstance8);
 					__that.Root = __rootInstance8 /* <Grid x:Name="Root" Background="{TemplateBinding Background}" BorderBrush="{TemplateBinding BorderBrush}" BorderThickness="{TemplateBinding BorderThickness}" CornerRadius="{TemplateBinding CornerRadius}"> */;
-					__rootInstance8.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } /* {TemplateBinding Background} */);
+					__rootInstance8.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } /* {TemplateBinding Background} */);
 					__rootInstance8.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } /* {TemplateBinding BorderBrush} */);
 					__rootInstance8.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) } /* {TemplateBinding BorderThickness} */);
 					// The CornerRadius on Root both rounds the drawn outline and sets the corner

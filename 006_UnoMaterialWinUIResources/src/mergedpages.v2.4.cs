@@ -106,7 +106,7 @@ namespace Uno.Material.WinUI.__Resources {
                                             // These are the default brushes for the check square.
                                             // The combined states replace them with per-state
                                             // resources through the BackgroundBorder subject.
-                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c362, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "CheckBoxCheckBackgroundFill", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
+                                            global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c362, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "CheckBoxCheckBackgroundFill", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
                                             global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c362, global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, "CheckBoxCheckBackgroundStroke", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
                                             global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c362, global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, "CheckBoxCheckAreaBorderThickness", isThemeResourceExtension: true, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
                                             global::Uno.UI.FrameworkElementHelper.SetBaseUri(c362, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
@@ -182,7 +182,7 @@ namespace Uno.Material.WinUI.__Resources {
                 // The root's background and border brushes are bound to the templated control. The
                 // combined states still override Background and BorderBrush on the root through
                 // setters.
-                c367.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
+                c367.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                 c367.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "BorderBrush", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                 c367.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding() {Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
                 // Both groups are attached to the root, and the states are applied by name through

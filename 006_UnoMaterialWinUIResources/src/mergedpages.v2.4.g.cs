@@ -43,7 +43,7 @@ namespace Uno.Material.WinUI.__Resources
 #line 75 "../../../Generated/mergedpages.v2.xaml"
                     __that._component_0 = border;
 #line 75 "../../../Generated/mergedpages.v2.xaml"
-                    ((global::Microsoft.UI.Xaml.UIElement)border).SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
+                    ((global::Microsoft.UI.Xaml.UIElement)border).SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding()
                     {
                         Path = (Microsoft.UI.Xaml.PropertyPath)"Background",
                         RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)

@@ -70,7 +70,7 @@ namespace Uno.Material.WinUI.__Resources
 				__that.PressedOverlay = c391;
 				// This is a theme resource, so the starting background can change when the theme
 				// changes. Each state's setter replaces it while that state is active.
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c391, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ComboBoxItemBackgroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c391, global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, "ComboBoxItemBackgroundSelected", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(c391, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 				c391.CreationComplete();
 			}));
@@ -162,7 +162,7 @@ namespace Uno.Material.WinUI.__Resources
 				
 (c393 as global::Microsoft.UI.Xaml.FrameworkElement)
 .SetBinding(
-	global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+	global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 	new global::Microsoft.UI.Xaml.Data.Binding { 
 		Path = new PropertyPath(@"Background"), 
 		RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)

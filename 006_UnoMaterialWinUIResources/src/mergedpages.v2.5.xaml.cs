@@ -154,7 +154,7 @@ namespace Uno.Material.WinUI.__Resources
                 // Background and CornerRadius come from the owning control. A state setter on
                 // Background overrides this binding while the state is active.
                 c1459.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+                    global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
                     new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent} } /* {Binding Background, RelativeSource={RelativeSource Mode=TemplatedParent}} */
                 );
                 c1459.SetBinding(

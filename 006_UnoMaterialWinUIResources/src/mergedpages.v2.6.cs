@@ -374,7 +374,7 @@ namespace Uno.Material.WinUI.__Resources
 								// Root's Background is the state-driven fill; the PointerOver,
 								// Pressed and Disabled setters override this binding and it comes
 								// back in Normal.
-								c552.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+								c552.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 								global::Uno.UI.FrameworkElementHelper.SetBaseUri(c552, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 								c552.CreationComplete();
 							}))

@@ -52,7 +52,7 @@ namespace Uno.Material.WinUI.__Resources
 				Opacity = 0d
 			};
 			nameScope.RegisterName("FocusStateLayer", focusStateLayer);
-			focusStateLayer.SetBinding(FrameworkElement.BackgroundProperty, FromTemplatedParent("Foreground"));
+			focusStateLayer.SetBinding(Border.BackgroundProperty, FromTemplatedParent("Foreground"));
 			root.Children.Add(focusStateLayer);
 
 			var ripple = new Ripple { Name = "Ripple" };
@@ -117,7 +117,7 @@ namespace Uno.Material.WinUI.__Resources
 			root.Children.Add(ripple);
 
 			nameScope.RegisterName("Root", root);
-			root.SetBinding(FrameworkElement.BackgroundProperty, FromTemplatedParent("Background"));
+			root.SetBinding(Panel.BackgroundProperty, FromTemplatedParent("Background"));
 			root.SetBinding(Grid.BorderBrushProperty, FromTemplatedParent("BorderBrush"));
 			root.SetBinding(Grid.BorderThicknessProperty, FromTemplatedParent("BorderThickness"));
 			root.SetBinding(Grid.CornerRadiusProperty, FromTemplatedParent("CornerRadius"));

@@ -251,7 +251,7 @@ namespace Uno.Material.WinUI.__Resources
 			__nameScope.RegisterName("LayoutRoot", layoutRoot);
 			__that.LayoutRoot = layoutRoot;
 			ApplyThemeResource(layoutRoot, global::Microsoft.UI.Xaml.Controls.Grid.CornerRadiusProperty, "MaterialNavigationViewItemCornerRadius");
-			layoutRoot.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, TemplateBinding("Background"));
+			layoutRoot.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, TemplateBinding("Background"));
 			// The row height and left margin come from theme resources. Compact mode replaces
 			// both, so any change here has a compact counterpart.
 			ApplyThemeResource(layoutRoot, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "MaterialNavigationItemHeight");

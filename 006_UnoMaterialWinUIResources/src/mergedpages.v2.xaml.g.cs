@@ -284,7 +284,7 @@ namespace Uno.Material.WinUI.__Resources
 					__that.AcceptDismissHostGrid = c517;
 					global::Microsoft.UI.Xaml.Controls.Grid.SetRow((global::Microsoft.UI.Xaml.UIElement)c517, 1);
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(c517, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "DatePickerFlyoutPresenterAcceptDismissHostGridHeight", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v2_44627d8de4433209f2b1934267892e44.GetParseContext());
-					c517.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), });
+					c517.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent), });
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(c517, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 					c517.CreationComplete();
 				})

@@ -442,7 +442,7 @@ namespace Uno.Material.WinUI.__Resources
 						);
 						// This binding sets the resting background. The state setters override it
 						// and the binding value returns when the state is left.
-						c1651.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						c1651.SetBinding(Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 							new Microsoft.UI.Xaml.Data.Binding()
 							{
 								Path="Background",

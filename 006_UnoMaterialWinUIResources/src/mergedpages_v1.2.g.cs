@@ -252,7 +252,7 @@ namespace Uno.Material.WinUI.__Resources
                 __nameScope.RegisterName(@"LayoutRoot", c1232);
                 __that.LayoutRoot = c1232;
                 c1232.SetBinding(
-                    global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+                    global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, 
                     new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent) }
                 );
                 global::Microsoft.UI.Xaml.Controls.Control.SetIsTemplateFocusTarget(c1232, true);

@@ -45,7 +45,7 @@ namespace Uno.Material.WinUI.__Resources
 			internal void Apply(global::Microsoft.UI.Xaml.Controls.Grid c768)
 			{
 				((global::Microsoft.UI.Xaml.UIElement)c768).SetBinding(
-					global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty,
 					new global::Microsoft.UI.Xaml.Data.Binding()
 					{
 						Path = (global::Microsoft.UI.Xaml.PropertyPath)"Background",

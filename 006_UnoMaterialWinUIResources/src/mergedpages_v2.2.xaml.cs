@@ -133,7 +133,7 @@ namespace Uno.Material.WinUI.__Resources
 						);
 
 						c1672.SetBinding(
-							FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent){}}
+							Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent){}}
 						);
 						global::Uno.UI.FrameworkElementHelper.SetBaseUri(c1672, __baseUri_mergedpages_v2_44627d8de4433209f2b1934267892e44);
 						c1672.CreationComplete();
@@ -142,7 +142,7 @@ namespace Uno.Material.WinUI.__Resources
 				}.mergedpages_v2_44627d8de4433209f2b1934267892e44_XamlApply(c1673=> {
 					__CurrentScope.RegisterName("RootGrid", c1673); __that.RootGrid = c1673;
 					c1673.SetBinding(
-						FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent){}}
+						Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding(){Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent){}}
 					);
 
 					// The root grid carries the parent's border. The state storyboards replace
