@@ -37,7 +37,7 @@ public sealed partial class GlobalStaticResources
 
       d.Setters.Add(new global::Microsoft.UI.Xaml.Setter
       {
-        Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+        Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
       }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_)));
 
       d.Setters.Add(new global::Microsoft.UI.Xaml.Setter
@@ -132,7 +132,7 @@ public sealed partial class GlobalStaticResources
 
       d.Setters.Add(new global::Microsoft.UI.Xaml.Setter
       {
-        Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+        Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
       }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) => __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_)));
 
       // This is the only setter in either style that is registered for theme resource updates, so

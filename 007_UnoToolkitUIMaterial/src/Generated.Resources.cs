@@ -26,7 +26,7 @@ namespace Uno.Toolkit.UI.Material
 				        new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty, Value=(object)global::Microsoft.UI.Xaml.VerticalAlignment.Center}
 					);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(
-				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, __p1 => {
+				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, __p1 => {
 				        		// Each Setter value is looked up by key through the resource
 				        		// resolver when this callback runs, not stored as a literal. A
 				        		// missing key shows up here at style build time, not when the XAML
@@ -111,7 +111,7 @@ namespace Uno.Toolkit.UI.Material
 				        new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.Controls.Control.VerticalContentAlignmentProperty, Value=(object)global::Microsoft.UI.Xaml.VerticalAlignment.Center}
 					);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(
-				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, __p1 => {
+				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, __p1 => {
 				        		__p1.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 				"MaterialSurfaceBrush",
 				typeof(object),
@@ -250,7 +250,7 @@ namespace Uno.Toolkit.UI.Material
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 				d.TargetType = typeof(Chip);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(
-				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, __p1 => {
+				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, __p1 => {
 				        		// This repeats the base filled background and so has no visible
 				        		// effect today. It keeps this variant pinned to the same brush if
 				        		// the base style's Background changes.
@@ -302,7 +302,7 @@ namespace Uno.Toolkit.UI.Material
 				global::Microsoft.UI.Xaml.Style d = new global::Microsoft.UI.Xaml.Style();
 				d.TargetType = typeof(Chip);
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)d.Setters).Add(
-				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, __p1 => {
+				        mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter{Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, __p1 => {
 				        		__p1.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 				"MaterialSurfaceBrush",
 				typeof(object),

@@ -35,7 +35,7 @@ namespace Uno.Toolkit.UI.Material
                             }
                         ),
                         new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0.0)},
-                        new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
+                        new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
                             (__p1) =>
                             {
                                 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(global::System.Object), __ParseContext_);
@@ -118,7 +118,7 @@ namespace Uno.Toolkit.UI.Material
                         new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.MinHeightProperty, Value = 72.0},
                         new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.MaxWidthProperty, Value = 344.0},
                         new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.PaddingProperty, Value = new global::Microsoft.UI.Xaml.Thickness(0.0)},
-                        new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
+                        new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
                             (__p1) =>
                             {
                                 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(global::System.Object), __ParseContext_);
@@ -201,7 +201,7 @@ namespace Uno.Toolkit.UI.Material
                                 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialCardElevationMargin", typeof(global::System.Object), __ParseContext_);
                             }
                         ),
-                        new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
+                        new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
                             (__p1) =>
                             {
                                 __p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(global::System.Object), __ParseContext_);

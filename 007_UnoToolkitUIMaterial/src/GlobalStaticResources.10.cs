@@ -34,7 +34,7 @@ namespace Uno.Toolkit.UI.Material
 						// value for the current theme. Both steps use the same key, and renaming
 						// one without the other would leave the setter tracking a different
 						// resource from the one it first shows.
-						Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, key: "ElevatedCardBackground", parseContext: __ParseContext_, isThemeResourceExtension: true, updateOnThemeChanged: false)), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 					{
 						// ResolveResourceStatic looks the key up once, when the handler runs, so
@@ -102,7 +102,7 @@ namespace Uno.Toolkit.UI.Material
 				{
 					mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(((global::Microsoft.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 					{
-						Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, key: "AvatarFilledCardBackground", parseContext: __ParseContext_, isThemeResourceExtension: true, updateOnThemeChanged: false)), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AvatarFilledCardBackground", typeof(object), __ParseContext_);
@@ -140,7 +140,7 @@ namespace Uno.Toolkit.UI.Material
 				{
 					mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(((global::Microsoft.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 					{
-						Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, key: "AvatarOutlinedCardBackground", parseContext: __ParseContext_, isThemeResourceExtension: true, updateOnThemeChanged: false)), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AvatarOutlinedCardBackground", typeof(object), __ParseContext_);
@@ -186,7 +186,7 @@ namespace Uno.Toolkit.UI.Material
 				{
 					mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(((global::Microsoft.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 					{
-						Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, key: "AvatarElevatedCardBackground", parseContext: __ParseContext_, isThemeResourceExtension: true, updateOnThemeChanged: false)), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("AvatarElevatedCardBackground", typeof(object), __ParseContext_);
@@ -233,7 +233,7 @@ namespace Uno.Toolkit.UI.Material
 				{
 					mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(((global::Microsoft.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 					{
-						Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, key: "SmallMediaFilledCardBackground", parseContext: __ParseContext_, isThemeResourceExtension: true, updateOnThemeChanged: false)), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SmallMediaFilledCardBackground", typeof(object), __ParseContext_);
@@ -276,7 +276,7 @@ namespace Uno.Toolkit.UI.Material
 					},
 					mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(((global::Microsoft.UI.Xaml.Setter)global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 					{
-						Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 					}, key: "SmallMediaOutlinedCardBackground", parseContext: __ParseContext_, isThemeResourceExtension: true, updateOnThemeChanged: false)), new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 					{
 						__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("SmallMediaOutlinedCardBackground", typeof(object), __ParseContext_);

@@ -54,7 +54,7 @@ namespace Uno.Toolkit.UI.Material
 				____Style_13.Setters.Add(
 				mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 				Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-				new Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
+				new Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}
 				, "ChipBackground", __ParseContext_, true, false)
 				, (___Setter_207_1_615__p1) =>
 				{
@@ -198,7 +198,7 @@ namespace Uno.Toolkit.UI.Material
 				____Style_15.Setters.Add(
 				mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 				Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-				new Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
+				new Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}
 				, "ElevatedChipBackground", __ParseContext_, true, false)
 				, (___Setter_228_1_656__p1) =>
 				{
@@ -334,7 +334,7 @@ namespace Uno.Toolkit.UI.Material
 				____Style_18.Setters.Add(
 				mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
 				Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(
-				new Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}
+				new Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}
 				, "ElevatedChipBackground", __ParseContext_, true, false)
 				, (___Setter_255_1_689__p1) =>
 				{

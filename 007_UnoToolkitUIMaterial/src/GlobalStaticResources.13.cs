@@ -38,7 +38,7 @@ namespace Uno.Toolkit.UI.Material
 				}
 ,new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1=>{__p1.Value=Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialModalMainCommandStyle",typeof(object),__ParseContext_);}))
 ,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Setter(){
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}
 			,"MaterialModalNavigationBarBackground",__ParseContext_,true,false),new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1=>{__p1.Value=Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialModalNavigationBarBackground",typeof(object),__ParseContext_);}))
 ,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Setter(){
@@ -102,7 +102,7 @@ namespace Uno.Toolkit.UI.Material
 				TargetType = typeof(NavigationBar),
 				Setters = {
 				mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Setter(){
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}
 			,"MaterialPrimaryNavigationBarBackground",__ParseContext_,true,false),new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1=>{__p1.Value=Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialPrimaryNavigationBarBackground",typeof(object),__ParseContext_);}))
 ,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Setter(){
@@ -222,7 +222,7 @@ namespace Uno.Toolkit.UI.Material
 				TargetType = typeof(NavigationBar),
 				Setters = {
 				mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Setter(){
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}
 			,"MaterialPrimaryModalNavigationBarBackground",__ParseContext_,true,false),new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0(__p1=>{__p1.Value=Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialPrimaryModalNavigationBarBackground",typeof(object),__ParseContext_);}))
 ,mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new Setter(){

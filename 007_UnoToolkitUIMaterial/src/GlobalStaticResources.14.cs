@@ -58,7 +58,7 @@ namespace Uno.Toolkit.UI.Material
 					TargetType = typeof(global::Microsoft.UI.Xaml.Controls.AppBarButton),
 					Setters =
 					{
-						mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "NavigationBarOverflowAppBarButtonBackground", __ParseContext_, canBeResourceOwner: true),__p1=>
+						mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "NavigationBarOverflowAppBarButtonBackground", __ParseContext_, canBeResourceOwner: true),__p1=>
 						{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NavigationBarOverflowAppBarButtonBackground", typeof(object), __ParseContext_);
 						}),
@@ -81,7 +81,7 @@ namespace Uno.Toolkit.UI.Material
 					TargetType = typeof(global::Microsoft.UI.Xaml.Controls.Button),
 					Setters =
 					{
-						mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "NavigationBarEllipsisButtonBackground", __ParseContext_, canBeResourceOwner: true),__p1=>
+						mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter{ Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "NavigationBarEllipsisButtonBackground", __ParseContext_, canBeResourceOwner: true),__p1=>
 						{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("NavigationBarEllipsisButtonBackground", typeof(object), __ParseContext_);
 						}),

@@ -201,7 +201,7 @@ namespace Uno.Toolkit.UI.Material
 				res.Setters.Add(mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 				{
 					Property
-									   = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+									   = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}, "MaterialBottomTabBarBackground"
 				, __ParseContext_, isThemeResourceExtension: true, isHotReloadSupported: false),
 				(global::Microsoft.UI.Xaml.Setter __p1) =>

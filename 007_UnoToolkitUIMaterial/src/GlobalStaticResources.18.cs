@@ -92,7 +92,7 @@ public sealed partial class GlobalStaticResources
 		private object Get_88(object owner)
 		{
 			var style = new Style { TargetType = typeof(CommandBar) };
-			style.Setters.Add(ThemeSetter(FrameworkElement.BackgroundProperty, "CommandBarBackground"));
+			style.Setters.Add(ThemeSetter(Control.BackgroundProperty, "CommandBarBackground"));
 			style.Setters.Add(ThemeSetter(Control.ForegroundProperty, "CommandBarForeground"));
 			// Left-only inset of 4: the first command sits 4 pixels from the left edge, the other
 			// sides stay flush.
@@ -119,7 +119,7 @@ public sealed partial class GlobalStaticResources
 		private object Get_89(object owner)
 		{
 			var style = new Style { TargetType = typeof(Button) };
-			style.Setters.Add(ThemeSetter(FrameworkElement.BackgroundProperty, "AppBarButtonBackground"));
+			style.Setters.Add(ThemeSetter(Control.BackgroundProperty, "AppBarButtonBackground"));
 			style.Setters.Add(ThemeSetter(Control.ForegroundProperty, "AppBarButtonForeground"));
 			style.Setters.Add(ThemeSetter(Control.BorderBrushProperty, "AppBarButtonBorderBrush"));
 			style.Setters.Add(new Setter { Property = Control.BorderThicknessProperty, Value = new Thickness(0d) });

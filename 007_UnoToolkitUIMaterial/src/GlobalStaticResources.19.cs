@@ -27,7 +27,7 @@ namespace Uno.Toolkit.UI.Material
 
 						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.ContentControl.ContentProperty, Value = "" },
 						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.ContentControl.ContentTemplateProperty, Value = new global::Microsoft.UI.Xaml.DataTemplate(__ResourceOwner, Build_ResDicΞ89_StyΞ1_Set_ValΞ0_DatTem), },
-						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
+						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							// If this background key changes, the foreground key two setters down
 							// should change with it so text keeps its contrast on the bar.
@@ -114,7 +114,7 @@ namespace Uno.Toolkit.UI.Material
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialModalMainCommandStyle", typeof(object), __ParseContext_);
 						}
 						),
-						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialSurfaceBrush", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
+						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialSurfaceBrush", __ParseContext_, true, false).mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialSurfaceBrush", typeof(object), __ParseContext_);
 						}
@@ -201,7 +201,7 @@ namespace Uno.Toolkit.UI.Material
 					Setters =
 					{
 
-						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
+						new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply((global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"MaterialTopTabBarBackground", typeof(object), __ParseContext_);
 						}

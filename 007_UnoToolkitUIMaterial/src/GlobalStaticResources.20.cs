@@ -20,7 +20,7 @@ namespace Uno.Toolkit.UI.Material
 					{
 						mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}, "MaterialTopTabBarItemBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							// This resolves the initial value when the style is built. The theme
@@ -137,7 +137,7 @@ namespace Uno.Toolkit.UI.Material
 					{
 						mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}, (global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialColoredTopTabBarBackground", typeof(object), __ParseContext_);
@@ -203,7 +203,7 @@ namespace Uno.Toolkit.UI.Material
 					{
 						mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter
 						{
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}, "MaterialColoredTopTabBarItemBackground", __ParseContext_, true, false), (global::Microsoft.UI.Xaml.Setter __p1) =>
 						{
 							// The key used here must match the one passed to the theme update

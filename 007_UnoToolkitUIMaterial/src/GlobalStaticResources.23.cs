@@ -279,7 +279,7 @@ namespace Uno.Toolkit.UI.Material
 							// re-resolved when the theme changes. The static resolve below only
 							// supplies the initial value. Dropping the first step would freeze the
 							// colour at whatever theme was active at load.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}, "FilledCardBackground", __ParseContext_, true, false),
 						new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter _property) =>
 						{
@@ -350,7 +350,7 @@ namespace Uno.Toolkit.UI.Material
 							// Like the filled variant, both brushes are registered for theme
 							// updates under their own keys, so switching between light and dark
 							// re-reads OutlinedCardBackground and OutlinedCardBorderBrush.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}, "OutlinedCardBackground", __ParseContext_, true, false),
 						new global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter _property) =>
 						{

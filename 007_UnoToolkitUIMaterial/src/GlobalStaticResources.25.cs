@@ -56,7 +56,7 @@ namespace Uno.Toolkit.UI.Material
 				{
 					// Background comes from "ChipBackground". The elevated variants override it
 					// with "ElevatedChipBackground"; the other variants keep this brush.
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}, "ChipBackground", (object)__ParseContext_, true, false), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"ChipBackground", typeof(object), (object)__ParseContext_);
@@ -223,7 +223,7 @@ namespace Uno.Toolkit.UI.Material
 				{
 					// This overrides the base "ChipBackground", so an elevated chip's fill comes
 					// from "ElevatedChipBackground".
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}, "ElevatedChipBackground", (object)__ParseContext_, true, false), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"ElevatedChipBackground", typeof(object), (object)__ParseContext_);
@@ -347,7 +347,7 @@ namespace Uno.Toolkit.UI.Material
 				})));
 				((global::Microsoft.UI.Xaml.DependencyObjectCollection <global::Microsoft.UI.Xaml.SetterBase>)style.Setters).Add((global::Microsoft.UI.Xaml.SetterBase)mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}, "ElevatedChipBackground", (object)__ParseContext_, true, false), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0((global::Microsoft.UI.Xaml.Setter __p1) =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic((object)"ElevatedChipBackground", typeof(object), (object)__ParseContext_);

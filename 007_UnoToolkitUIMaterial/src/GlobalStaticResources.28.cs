@@ -26,7 +26,7 @@ namespace Uno.Toolkit.UI.Material
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 							{
-								Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+								Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 							}, @"NavigationBarOverflowAppBarButtonBackground", __ParseContext_, true, false),
 							(__j1) => {
 								// The key must match the one passed to
@@ -78,7 +78,7 @@ namespace Uno.Toolkit.UI.Material
 						mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(
 							global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 							{
-								Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+								Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 							}, @"NavigationBarEllipsisButtonBackground", __ParseContext_, true, false),
 							(__j1) => {
 								__j1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"NavigationBarEllipsisButtonBackground", typeof(object), __ParseContext_);

@@ -56,7 +56,7 @@ namespace Uno.Toolkit.UI.Material
 					)))/*DependencyObjectSetterDescription*/
 					, /*TabBarItem.UseSystemFocusVisuals*/ new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.UIElement.UseSystemFocusVisualsProperty, Value = (bool)true}/*DependencyObjectSetterDescription*/
 					, /*TabBarItem.HorizontalContentAlignment*/ new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.HorizontalContentAlignmentProperty, Value = global::Microsoft.UI.Xaml.HorizontalAlignment.Center}/*DependencyObjectSetterDescription*/
-					, /*TabBarItem.Background*/ (global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "NavigationTabBarBackground", __ParseContext_, true, false), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => @__p1.Value = global::Uno.UI.ResourceResolverSingleton
+					, /*TabBarItem.Background*/ (global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "NavigationTabBarBackground", __ParseContext_, true, false), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => @__p1.Value = global::Uno.UI.ResourceResolverSingleton
 						.Instance
 						.ResolveResourceStatic(
 							"NavigationTabBarBackground",
@@ -137,7 +137,7 @@ namespace Uno.Toolkit.UI.Material
 				// affects every style based on this one.
 				return new global::Microsoft.UI.Xaml.Style() { TargetType = typeof(global::Uno.Toolkit.UI.TabBarItem), Setters = 
 				{
-					/*TabBarItem.Background*/ (global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "TopTabBarItemBackground", __ParseContext_, true, false), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => @__p1.Value = global::Uno.UI.ResourceResolverSingleton
+					/*TabBarItem.Background*/ (global::mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "TopTabBarItemBackground", __ParseContext_, true, false), new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 => @__p1.Value = global::Uno.UI.ResourceResolverSingleton
 						.Instance
 						.ResolveResourceStatic(
 							"TopTabBarItemBackground",

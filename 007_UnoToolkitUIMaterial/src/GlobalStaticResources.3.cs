@@ -84,7 +84,7 @@ namespace Uno.Toolkit.UI.Material
 				});
 				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1 =>
 				{
 					// Resolved once, when the style is built. Changing the resource later does not
@@ -201,7 +201,7 @@ namespace Uno.Toolkit.UI.Material
 				});
 				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1 =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
@@ -318,7 +318,7 @@ namespace Uno.Toolkit.UI.Material
 				});
 				d.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 				}.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__p1 =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(

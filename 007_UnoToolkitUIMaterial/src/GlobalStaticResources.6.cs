@@ -20,7 +20,7 @@ namespace Uno.Toolkit.UI.Material
 					new global::Microsoft.UI.Xaml.Setter() { Property = global::Uno.Toolkit.UI.NavigationBar.MainCommandStyleProperty }.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialModalMainCommandStyle", typeof(object), __ParseContext_))
 					);
 				ms.Setters.Add(
-					global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "MaterialSurfaceBrush", __ParseContext_, allowThemeResourceUpdate: true, localReferenceToActualTheme: false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_))
+					global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "MaterialSurfaceBrush", __ParseContext_, allowThemeResourceUpdate: true, localReferenceToActualTheme: false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialSurfaceBrush", typeof(object), __ParseContext_))
 					);
 				ms.Setters.Add(
 					Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }, "MaterialOnSurfaceBrush", __ParseContext_, allowThemeResourceUpdate: true, localReferenceToActualTheme: false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialOnSurfaceBrush", typeof(object), __ParseContext_))
@@ -65,7 +65,7 @@ namespace Uno.Toolkit.UI.Material
 				var ms = new global::Microsoft.UI.Xaml.Style();
 				ms.TargetType = typeof(global::Uno.Toolkit.UI.TabBar);
 				ms.Setters.Add(
-					new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarBackground", typeof(object), __ParseContext_))
+					new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarBackground", typeof(object), __ParseContext_))
 					);
 				ms.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.UIElement.IsTabStopProperty, Value = false }
@@ -95,7 +95,7 @@ namespace Uno.Toolkit.UI.Material
 				var ms = new global::Microsoft.UI.Xaml.Style();
 				ms.TargetType = typeof(global::Uno.Toolkit.UI.TabBarItem);
 				ms.Setters.Add(
-					Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "MaterialTopTabBarItemBackground", __ParseContext_, allowThemeResourceUpdate: true, localReferenceToActualTheme: false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarItemBackground", typeof(object), __ParseContext_))
+					Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "MaterialTopTabBarItemBackground", __ParseContext_, allowThemeResourceUpdate: true, localReferenceToActualTheme: false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarItemBackground", typeof(object), __ParseContext_))
 					);
 				ms.Setters.Add(
 					Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.ForegroundProperty }, "MaterialTopTabBarItemForeground", __ParseContext_, allowThemeResourceUpdate: true, localReferenceToActualTheme: false).mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialTopTabBarItemForeground", typeof(object), __ParseContext_))
@@ -149,7 +149,7 @@ namespace Uno.Toolkit.UI.Material
 				var ms = new global::Microsoft.UI.Xaml.Style();
 				ms.TargetType = typeof(global::Uno.Toolkit.UI.TabBar);
 				ms.Setters.Add(
-					new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialColoredTopTabBarBackground", typeof(object), __ParseContext_))
+					new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(__P1 => __P1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialColoredTopTabBarBackground", typeof(object), __ParseContext_))
 					);
 				ms.Setters.Add(
 					new global::Microsoft.UI.Xaml.Setter() { Property = global::Microsoft.UI.Xaml.UIElement.IsTabStopProperty, Value = false }

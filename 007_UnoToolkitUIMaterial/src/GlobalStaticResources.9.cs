@@ -192,7 +192,7 @@ namespace Uno.Toolkit.UI.Material
 				// would stay on the theme active at load.
 				__Style_1.Setters.Add((global::Microsoft.UI.Xaml.SetterBase)global::mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter()
 				{
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}, "FilledCardBackground", __ParseContext_, true, false), __p1 =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("FilledCardBackground", typeof(object), __ParseContext_);
@@ -244,7 +244,7 @@ namespace Uno.Toolkit.UI.Material
 				{
 					// This is registered for theme updates like the filled background. It replaces
 					// the filled colour that this style would otherwise inherit.
-					Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+					Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 				}, "OutlinedCardBackground", __ParseContext_, true, false), __p1 =>
 				{
 					__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("OutlinedCardBackground", typeof(object), __ParseContext_);

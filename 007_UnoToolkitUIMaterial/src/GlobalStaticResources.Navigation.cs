@@ -32,7 +32,7 @@ namespace Uno.Toolkit.UI.Material
 					TargetType = typeof(global::Uno.Toolkit.UI.TabBar),
 					Setters =
 					{
-						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "VerticalTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VerticalTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
+						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "VerticalTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("VerticalTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 
@@ -87,7 +87,7 @@ namespace Uno.Toolkit.UI.Material
 					TargetType = typeof(global::Uno.Toolkit.UI.TabBar),
 					Setters =
 					{
-						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "BottomTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BottomTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
+						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "BottomTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("BottomTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 
@@ -122,7 +122,7 @@ namespace Uno.Toolkit.UI.Material
 					TargetType = typeof(global::Uno.Toolkit.UI.TabBar),
 					Setters =
 					{
-						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "TopTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TopTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
+						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "TopTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("TopTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
 						new global::Microsoft.UI.Xaml.Setter()
 						{
 
@@ -163,7 +163,7 @@ namespace Uno.Toolkit.UI.Material
 					TargetType = typeof(global::Uno.Toolkit.UI.TabBar),
 					Setters =
 					{
-						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "ColoredTopTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColoredTopTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
+						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "ColoredTopTabBarBackground", __ParseContext_, true, false).mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ColoredTopTabBarBackground", typeof(global::System.Object), __ParseContext_);}),
 						new global::Microsoft.UI.Xaml.Setter(){Property=global::Microsoft.UI.Xaml.Controls.ItemsControl.ItemContainerStyleProperty}.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(____a=>{____a.Value=global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("MaterialColoredTopTabBarItemStyle", typeof(global::System.Object), __ParseContext_);}),
 
 						new global::Microsoft.UI.Xaml.Setter()

@@ -36,7 +36,7 @@ namespace Uno.Toolkit.UI.Material
 							global::Uno.Toolkit.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 								new global::Microsoft.UI.Xaml.Setter()
 								{
-									Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+									Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 								}, __p1 =>
 								{
 									// A filled chip uses the pressed on-surface brush as its
@@ -91,7 +91,7 @@ namespace Uno.Toolkit.UI.Material
 							global::Uno.Toolkit.UI.Material.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
 								new global::Microsoft.UI.Xaml.Setter()
 								{
-									Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+									Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty,
 								}, __p1 =>
 								{
 									// The outlined variant relies on its border, not a tinted

@@ -19,7 +19,7 @@ namespace Uno.Toolkit.UI.Material
 					__inst_1 = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(/* Key */ "MaterialModalMainCommandStyle", typeof(object), __ParseContext_);
 					__p1.Value = __inst_1;
 				})),
-				mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "MaterialModalNavigationBarBackground", __ParseContext_, hasReferenceInParent: true, isDependentOnTheme: false), 
+				mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "MaterialModalNavigationBarBackground", __ParseContext_, hasReferenceInParent: true, isDependentOnTheme: false), 
 				new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					global::System.Object __inst_1;
@@ -97,7 +97,7 @@ namespace Uno.Toolkit.UI.Material
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification="Generated code")]
             private object Get_62(object __ResourceOwner_1) => mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Style() {TargetType = typeof(global::Uno.Toolkit.UI.NavigationBar), Setters = 
 			{
-				mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "MaterialPrimaryNavigationBarBackground", __ParseContext_, hasReferenceInParent: true, isDependentOnTheme: false), 
+				mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "MaterialPrimaryNavigationBarBackground", __ParseContext_, hasReferenceInParent: true, isDependentOnTheme: false), 
 				new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					global::System.Object __inst_1;
@@ -185,7 +185,7 @@ namespace Uno.Toolkit.UI.Material
             [global::System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2111", Justification="Generated code")]
             private object Get_65(object __ResourceOwner_1) => mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(new global::Microsoft.UI.Xaml.Style() {TargetType = typeof(global::Uno.Toolkit.UI.NavigationBar), Setters = 
 			{
-				mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty}, "MaterialPrimaryModalNavigationBarBackground", __ParseContext_, hasReferenceInParent: true, isDependentOnTheme: false), 
+				mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter() {Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty}, "MaterialPrimaryModalNavigationBarBackground", __ParseContext_, hasReferenceInParent: true, isDependentOnTheme: false), 
 				new mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bbXamlApplyExtensions.XamlApplyHandler0(__p1 =>
 				{
 					global::System.Object __inst_1;

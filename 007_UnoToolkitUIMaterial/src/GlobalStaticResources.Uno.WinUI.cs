@@ -31,7 +31,7 @@ namespace Uno.Toolkit.UI.Material
 				// looked up again when the theme changes. The XamlApply callback only fills the
 				// initial value; dropping the wrapper would freeze the brush at whatever the
 				// current theme gives.
-				global_Microsoft_UI_Xaml_Style.Setters.Add(mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "MaterialSecondaryBrush", __ParseContext_, true, false), __Value =>
+				global_Microsoft_UI_Xaml_Style.Setters.Add(mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "MaterialSecondaryBrush", __ParseContext_, true, false), __Value =>
 				{
 					__Value.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						"MaterialSecondaryBrush",
@@ -114,7 +114,7 @@ typeof(global::System.Object), __ParseContext_);
 				// The background, foreground and border brushes are all registered for theme
 				// updates, so light and dark switches restyle the item without the style being
 				// rebuilt.
-				global_Microsoft_UI_Xaml_Style.Setters.Add(mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }, "MaterialBottomTabBarItemBackground", __ParseContext_, true, false), __Value =>
+				global_Microsoft_UI_Xaml_Style.Setters.Add(mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983XamlApplyExtensions.mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983_XamlApply(global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter { Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }, "MaterialBottomTabBarItemBackground", __ParseContext_, true, false), __Value =>
 				{
 					__Value.Value = Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 						"MaterialBottomTabBarItemBackground",

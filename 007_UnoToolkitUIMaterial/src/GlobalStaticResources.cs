@@ -217,7 +217,7 @@ TargetType = typeof(
 global::Uno.Toolkit.UI.Material.TabBar),
 Setters =
 {
-global::Uno.Toolkit.UI.Material.GlobalStaticResources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply (new global::Microsoft.UI.Xaml.Setter { Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialBottomTabBarBackground", __ParseContext_, allowStyledValues: true, convertResourceNameLookupToStringValue: false) , (__p1)=>
+global::Uno.Toolkit.UI.Material.GlobalStaticResources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply (new global::Microsoft.UI.Xaml.Setter { Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialBottomTabBarBackground", __ParseContext_, allowStyledValues: true, convertResourceNameLookupToStringValue: false) , (__p1)=>
 {
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 										"MaterialBottomTabBarBackground",
@@ -272,7 +272,7 @@ TargetType = typeof(
 global::Uno.Toolkit.UI.Material.TabBarItem),
 Setters =
 {
-global::Uno.Toolkit.UI.Material.GlobalStaticResources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply (new global::Microsoft.UI.Xaml.Setter { Property=global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialSecondaryBrush", __ParseContext_, allowStyledValues: true, convertResourceNameLookupToStringValue: false) , (__p1)=>
+global::Uno.Toolkit.UI.Material.GlobalStaticResources.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply (new global::Microsoft.UI.Xaml.Setter { Property=global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty }.ApplyThemeResourceUpdateValues("MaterialSecondaryBrush", __ParseContext_, allowStyledValues: true, convertResourceNameLookupToStringValue: false) , (__p1)=>
 {
 									__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(
 										"MaterialSecondaryBrush",

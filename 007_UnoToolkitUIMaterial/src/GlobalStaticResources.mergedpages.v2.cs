@@ -36,7 +36,7 @@ namespace Uno.Toolkit.UI.Material
 							// Registering the key with ApplyThemeResourceUpdateValues lets this
 							// value be re-resolved when the theme changes. The chained XamlApply
 							// only supplies the value resolved at construction.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}
 						, "SmallMediaElevatedCardBackground"
 						, __ParseContext_
@@ -144,7 +144,7 @@ namespace Uno.Toolkit.UI.Material
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){
 							// The background is theme-aware and keyed separately from the border
 							// brush.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}
 						, "FilledCardContentBackground"
 						, __ParseContext_
@@ -193,7 +193,7 @@ namespace Uno.Toolkit.UI.Material
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){
 							// This background replaces the filled background inherited through
 							// BasedOn.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}
 						, "OutlinedCardContentBackground"
 						, __ParseContext_
@@ -242,7 +242,7 @@ namespace Uno.Toolkit.UI.Material
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){
 							// The elevated style sets no border brush of its own, so the border
 							// comes from the base style or the control's defaults.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}
 						, "ElevatedCardContentBackground"
 						, __ParseContext_
@@ -296,7 +296,7 @@ namespace Uno.Toolkit.UI.Material
 						.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler0((@__p1) => @__p1.Value = global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic("ChipDeleteIconForeground", typeof(object), __ParseContext_))),
 						global::Uno.UI.Helpers.Xaml.SetterExtensions.ApplyThemeResourceUpdateValues(new global::Microsoft.UI.Xaml.Setter(){
 							// The background is theme-aware in the same way as the foreground.
-							Property = global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty
+							Property = global::Microsoft.UI.Xaml.Controls.Control.BackgroundProperty
 						}
 						, "ChipDeleteIconBackground"
 						, __ParseContext_

@@ -12,7 +12,7 @@ namespace Uno.Toolkit.UI.Material
 			var tabBarGrid = new Grid { Name = "TabBarGrid" };
 
 			var backgroundBorder = new Border { Name = "BackgroundBorder" };
-			backgroundBorder.SetBinding(FrameworkElement.BackgroundProperty, TemplateBinding("Background"));
+			backgroundBorder.SetBinding(Border.BackgroundProperty, TemplateBinding("Background"));
 			backgroundBorder.SetBinding(Border.BorderBrushProperty, TemplateBinding("BorderBrush"));
 			backgroundBorder.SetBinding(Border.BorderThicknessProperty, TemplateBinding("BorderThickness"));
 			backgroundBorder.SetBinding(Border.CornerRadiusProperty, TemplateBinding("CornerRadius"));

@@ -121,7 +121,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				// exactly.
 				__nameScope.RegisterName("StateOverlay", stateOverlay);
 				StateOverlay = stateOverlay;
-				ApplyResource(stateOverlay, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ChipStateOverlay", true);
+				ApplyResource(stateOverlay, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ChipStateOverlay", true);
 				// Corner radius follows the chip's own CornerRadius, so the overlay's rounded
 				// shape matches the chip's outline.
 				stateOverlay.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, TemplatedParentBinding("CornerRadius"));

@@ -122,7 +122,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					TintBorder = __rootInstance;
 				}
 
-				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "NavigationTabBarTintBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
+				global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__rootInstance, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "NavigationTabBarTintBrush", isThemeResourceExtension: true, isHotReloadSupported: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 
 				__rootInstance.SetBinding(
 					dependencyProperty: global::Microsoft.UI.Xaml.Controls.Border.BorderBrushProperty,
@@ -206,7 +206,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				}
 
 				__rootInstance.SetBinding(
-					dependencyProperty: global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+					dependencyProperty: global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
 					binding: new global::Microsoft.UI.Xaml.Data.Binding  { Path="Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource{ Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}}
 				);
 

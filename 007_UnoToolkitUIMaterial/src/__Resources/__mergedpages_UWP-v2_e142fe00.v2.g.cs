@@ -39,7 +39,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					});
 					ctx
 					.SetBinding(
-					property: global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+					property: global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, 
 					binding: new global::Microsoft.UI.Xaml.Data.Binding{
 						Path = "Background", 
 						RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource{Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}

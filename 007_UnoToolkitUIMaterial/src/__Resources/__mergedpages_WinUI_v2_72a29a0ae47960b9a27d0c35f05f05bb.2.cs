@@ -162,7 +162,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
     				// The overlay's background is a themed brush that sits behind the content. The
     				// visual states named by the subject fields above can reach this element
     				// through its registered name.
-    				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(stateOverlay, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "ChipStateOverlay", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+    				Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(stateOverlay, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "ChipStateOverlay", true, false, GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
     				// CornerRadius is bound to the templated parent rather than set here, so the
     				// overlay's corners follow the chip's own CornerRadius whenever it changes,
     				// and the overlay never draws past the chip's rounded edge.

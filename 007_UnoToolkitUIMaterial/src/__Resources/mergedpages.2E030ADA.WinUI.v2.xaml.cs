@@ -311,7 +311,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
           _component_0 = @p1;
           // The brush is applied as a theme resource, so its value can change when the theme
           // changes. The Loading handler below re-resolves it each time the element loads.
-          global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(@p1,global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,"TopTabBarBottomBorderBrush",isThemeResourceExtension: true,isHotReloadSupported: false,context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+          global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(@p1,global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,"TopTabBarBottomBorderBrush",isThemeResourceExtension: true,isHotReloadSupported: false,context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
           Uno.UI.FrameworkElementHelper.SetBaseUri(@p1,"ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml");
           @p1.CreationComplete();
         });
@@ -390,7 +390,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
           _component_0 = @p1;
           // Only the resource key differs from the plain variant. A missing key here affects only
           // the coloured bar.
-          global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(@p1,global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,"ColoredTopTabBarBottomBorderBrush",isThemeResourceExtension: true,isHotReloadSupported: false,context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+          global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(@p1,global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,"ColoredTopTabBarBottomBorderBrush",isThemeResourceExtension: true,isHotReloadSupported: false,context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
           Uno.UI.FrameworkElementHelper.SetBaseUri(@p1,"ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml");
           @p1.CreationComplete();
         });

@@ -18,7 +18,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					// through TemplatedParent bindings. Values set on the control show on the root
 					// without extra code.
 					__p1.SetBinding(
-						global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+						global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, 
 						new global::Microsoft.UI.Xaml.Data.Binding { 
 							Path = new global::Microsoft.UI.Xaml.PropertyPath("Background"), 
 							RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)

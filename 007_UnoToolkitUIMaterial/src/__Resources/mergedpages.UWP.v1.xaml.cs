@@ -24,7 +24,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					__that.LayoutRoot = layoutRoot;
 					// These bindings keep the root's brush and border following the host control
 					// when its properties change later.
-					layoutRoot.SetBinding(FrameworkElement.BackgroundProperty, TemplatedParentBinding("Background"));
+					layoutRoot.SetBinding(Panel.BackgroundProperty, TemplatedParentBinding("Background"));
 					layoutRoot.SetBinding(Grid.BorderBrushProperty, TemplatedParentBinding("BorderBrush"));
 					layoutRoot.SetBinding(Grid.BorderThicknessProperty, TemplatedParentBinding("BorderThickness"));
 					// Makes the root, not the whole control, draw the focus visual.

@@ -186,7 +186,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					new mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.XamlApplyHandler10(__that1915 =>
 					{
 						__that1915.SetBinding(
-							 global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, 
+							 global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, 
 							 new global::Microsoft.UI.Xaml.Data.Binding()
 							 {
 								 Path = ((global::Microsoft.UI.Xaml.PropertyPath)"Background"),

@@ -100,7 +100,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 						// Uses the Raw accessibility view so that this presenter does not appear
 						// as an extra element in the automation tree under the templated control.
 						global::Microsoft.UI.Xaml.Automation.AutomationProperties.SetAccessibilityView(__p2, global::Microsoft.UI.Xaml.Automation.Peers.AccessibilityView.Raw);
-						__p2.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
+						__p2.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 						__p2.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "BorderBrush", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 						__p2.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "BorderThickness", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 						__p2.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Content", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
@@ -135,7 +135,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 				// The Grid takes its background and border from the templated parent. The
 				// presenter also binds the same three properties.
 				__rootInstance = mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(instance7, __p1 => {
-					__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
+					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderBrushProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "BorderBrush", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 					__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Grid.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "BorderThickness", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 					global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, "ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.UWP.v2.xaml");
@@ -206,7 +206,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 						// Content, Padding and Background all come from the templated parent.
 						__p1.SetBinding(global::Uno.Toolkit.UI.NavigationBarPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Content", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 						__p1.SetBinding(Microsoft.UI.Xaml.Controls.Control.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Padding", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
-						__p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
+						__p1.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 						// Applies the style as a plain resource (isThemeResourceExtension is
 						// false). The style is set after the three bindings, so properties bound
 						// to the templated parent are local values and take precedence over
@@ -268,7 +268,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 						__nameScope.RegisterName("NavigationBarPresenter", __p1);
 						NavigationBarPresenter = __p1;
 						__p1.SetBinding(global::Uno.Toolkit.UI.NavigationBarPresenter.ContentProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Content", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
-						__p1.SetBinding(Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
+						__p1.SetBinding(Microsoft.UI.Xaml.Controls.Control.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Background", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 						__p1.SetBinding(Microsoft.UI.Xaml.Controls.Control.PaddingProperty, new global::Microsoft.UI.Xaml.Data.Binding() { Path = "Padding", RelativeSource = new Microsoft.UI.Xaml.Data.RelativeSource {Mode = Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent}, } );
 						// Sets the style from a plain resource lookup, not a theme resource, so
 						// this template's presenter uses the

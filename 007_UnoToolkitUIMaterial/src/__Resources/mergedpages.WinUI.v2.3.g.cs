@@ -80,7 +80,7 @@ namespace Uno.Toolkit.UI.Material.__Resources {
                     __nameScope.RegisterName("Root", __p1);
                     __that.Root = __p1;
                     #pragma warning disable CS0618
-                    ((global::Microsoft.UI.Xaml.UIElement)__p1).SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
+                    ((global::Microsoft.UI.Xaml.UIElement)__p1).SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding
                     {
                         Path = "Background",
                         RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent},

@@ -91,7 +91,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					__p1.CreationComplete();
 					}));
 				@this.__rootInstance = res.mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb_XamlApply((global::Microsoft.UI.Xaml.Controls.Grid __p1) => {
-				__p1.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
+				__p1.SetBinding(global::Microsoft.UI.Xaml.Controls.Panel.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource() { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 				global::Uno.UI.FrameworkElementHelper.SetBaseUri(__p1, "ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml");
 				__p1.CreationComplete();
 				});

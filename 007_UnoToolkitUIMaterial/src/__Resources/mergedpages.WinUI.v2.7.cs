@@ -164,7 +164,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// The background border takes the bar's Background, BorderThickness
 							// and CornerRadius. The tint border on top shares the same thickness
 							// and corner radius, which keeps the two layers aligned.
-							__owner.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
+							__owner.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "Background", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
 							__owner.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.BorderThicknessProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "BorderThickness", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
 							__owner.SetBinding(global::Microsoft.UI.Xaml.Controls.Border.CornerRadiusProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "CornerRadius", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent }, });
 							global::Uno.UI.FrameworkElementHelper.SetBaseUri(__owner, "ms-appx:///Uno.Toolkit.WinUI.Material/Generated/mergedpages.WinUI.v2.xaml");
@@ -187,7 +187,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// bar, so it follows the active theme and cannot be overridden through
 							// the bar's own properties. It is also tracked as _component_0 so that
 							// the Loading handler can refresh it later.
-							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__owner, global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty, "NavigationTabBarTintBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
+							global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__owner, global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty, "NavigationTabBarTintBrush", isThemeResourceExtension: true, false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_WinUI_v2_72a29a0ae47960b9a27d0c35f05f05bb.GetParseContext());
 							// BorderBrush is bound only on the tint border, which is the upper
 							// layer, so the bar's border is drawn above the tint and not beneath
 							// it.

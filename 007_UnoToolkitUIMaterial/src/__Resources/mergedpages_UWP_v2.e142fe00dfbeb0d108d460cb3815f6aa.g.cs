@@ -120,7 +120,7 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.WidthProperty, "ChipDeleteIconContainerLength", isThemeResourceExtension: true, isDirectUpdatePreferred: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					global::Uno.UI.ResourceResolverSingleton.Instance.ApplyResource(__p1, global::Microsoft.UI.Xaml.FrameworkElement.HeightProperty, "ChipDeleteIconContainerLength", isThemeResourceExtension: true, isDirectUpdatePreferred: false, context: GlobalStaticResources.ResourceDictionarySingleton__mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa.GetParseContext());
 					__p1.SetBinding(
-						targetProperty: global::Microsoft.UI.Xaml.FrameworkElement.BackgroundProperty,
+						targetProperty: global::Microsoft.UI.Xaml.Controls.Border.BackgroundProperty,
 						binding: new global::Microsoft.UI.Xaml.Data.Binding()
 						{
 							Path = @"Background",
