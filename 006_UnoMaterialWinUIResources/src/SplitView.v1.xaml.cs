@@ -256,11 +256,13 @@ namespace Uno.Material.WinUI.__Resources
 							}, delegate(global::Microsoft.UI.Xaml.Controls.Button c779)
 							{
 								LightDismissLayer = c779;
+								c779.CreationComplete();
 							})
 						}
 					}, delegate(global::Microsoft.UI.Xaml.Controls.Grid c261)
 					{
 						ContentRoot = c261;
+						c261.CreationComplete();
 					}),
 					global::Uno.Material.WinUI.__Resources.mergedpages_v1_c15678b9f7eb6ae0d4e176be633434faXamlApplyExtensions.mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa_XamlApply(new global::Microsoft.UI.Xaml.Controls.Grid()
 					{
@@ -294,6 +296,7 @@ namespace Uno.Material.WinUI.__Resources
 					}, delegate(global::Microsoft.UI.Xaml.Controls.Grid c531)
 					{
 						PaneRoot = c531;
+						c531.CreationComplete();
 					})
 				}
 			}, delegate(global::Microsoft.UI.Xaml.Controls.Grid c264)
