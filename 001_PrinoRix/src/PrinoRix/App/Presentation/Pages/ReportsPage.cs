@@ -93,7 +93,7 @@ namespace PrinoRix.App.Presentation.Pages
         /// </summary>
         global::System.Threading.Tasks.ValueTask global::Uno.Extensions.Navigation.IForceBindingsUpdate.ForceBindingsUpdateAsync()
         {
-            // The page has no compiled bindings (its IReportsPage_Bindings came with ReportsPage.2.xaml.cs,
+            // The page has no compiled bindings (its IReportsPage_Bindings came with ReportsPage.Layout.g.cs,
             // left out); its plain bindings follow the DataContext by themselves.
             return global::System.Threading.Tasks.ValueTask.CompletedTask;
         }

@@ -353,7 +353,7 @@ namespace PrinoRix.App.Presentation.Pages
             // info panel takes the remaining star width.
             Grid.SetColumn(actionsPanel, 1);
             // The row's actions are commands of the page's view model, as in the generated item
-            // template (uno-xamlruntime.ReportsPage.uno.g.cs).
+            // template (ReportsPage.ReportItemTemplate.g.cs).
             foreach (var (text, command) in new[] { ("View", "ShowReport"), ("MD", "ExportMarkdown"), ("PDF", "ExportPdf"), ("Delete", "DeleteReport") })
             {
                 var button = new Button { Content = text };

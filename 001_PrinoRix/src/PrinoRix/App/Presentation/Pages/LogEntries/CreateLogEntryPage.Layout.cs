@@ -8,7 +8,8 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries;
 
 /// <summary>
 /// The page of CreateLogEntryViewModel (design B), built in code: the first commit keeps its
-/// element setup (CreateLogEntryPage.4/.5/.6.xaml.cs, BuildPendingMediaItem in .2.g.cs) and, in
+/// element setup (CreateLogEntryPage.ElementSetup/.NaturalInputAndTabs/.RecorderAndAttachments.cs,
+/// BuildPendingMediaItem in .PendingMediaItem.cs) and, in
 /// generator fragments that can't be built, how the form, details and footer were set up, but not
 /// the markup that placed the elements. The elements are placed here and set up by those methods.
 /// </summary>
