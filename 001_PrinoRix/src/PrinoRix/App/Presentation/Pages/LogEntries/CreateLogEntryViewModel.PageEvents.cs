@@ -10,18 +10,18 @@ namespace PrinoRix.App.Presentation.Pages.LogEntries
         private CreateLogEntryModel model => Model;
         public async ValueTask LoadedAsync(CancellationToken reactive_ct)
         {
-            await ((dynamic)model).ToggleFormExpanded(reactive_ct);
+            await model.ToggleFormExpanded(reactive_ct);
         }
         
         public async ValueTask UnloadedAsync(CancellationToken reactive_ct)
         {
-            await ((dynamic)model).ToggleMetaDataExpanded(reactive_ct);
+            await model.ToggleMetaDataExpanded(reactive_ct);
         }
 
         public async ValueTask TabTappedAsync(object reactive_commandParameter, CancellationToken reactive_ct)
         {
             int selectedIndex = (int)reactive_commandParameter;
-            await ((dynamic)model).SetTab(selectedIndex, reactive_ct);
+            await model.SetTab(selectedIndex, reactive_ct);
         }
     }
 }
