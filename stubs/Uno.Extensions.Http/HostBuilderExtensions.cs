@@ -1,4 +1,4 @@
-// Stands in for Uno.Extensions.Http, written from 009_PardonMe's App call (UseHttp).
+// Stands in for Uno.Extensions.Http, written from PardonMe's App call (UseHttp).
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
 

@@ -1,4 +1,4 @@
-// Stands in for Uno C# Markup (Uno.Extensions.Markup), written from 009_PardonMe's App calls.
+// Stands in for Uno C# Markup (Uno.Extensions.Markup), written from PardonMe's App calls.
 namespace Uno.Extensions.Markup;
 
 public static class ResourceDictionaryExtensions

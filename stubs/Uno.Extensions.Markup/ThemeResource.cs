@@ -1,4 +1,4 @@
-// Stands in for Uno C# Markup (Uno.Extensions.Markup), written from 009_PardonMe's MainPage calls.
+// Stands in for Uno C# Markup (Uno.Extensions.Markup), written from PardonMe's MainPage calls.
 namespace Uno.Extensions.Markup;
 
 // A theme resource reference: the property setters resolve it on the element, following theme changes.

@@ -1,4 +1,4 @@
-// Stands in for Uno C# Markup (Uno.WinUI.Markup), written from 009_PardonMe's MainPage calls.
+// Stands in for Uno C# Markup (Uno.WinUI.Markup), written from PardonMe's MainPage calls.
 using Uno.Extensions.Markup;
 using Uno.UI;
 

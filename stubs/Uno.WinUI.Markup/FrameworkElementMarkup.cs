@@ -1,4 +1,4 @@
-// Stands in for Uno C# Markup (Uno.WinUI.Markup), written from 009_PardonMe's MainPage and App calls.
+// Stands in for Uno C# Markup (Uno.WinUI.Markup), written from PardonMe's MainPage and App calls.
 namespace Microsoft.UI.Xaml;
 
 public static class FrameworkElementMarkup
