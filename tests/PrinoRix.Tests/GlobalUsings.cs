@@ -5,3 +5,4 @@ global using Uno.Extensions.Reactive;
 
 // Tests that create XAML controls share Uno's static resource scope, so none runs beside another.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+[assembly: Xunit.TestCollectionOrderer("PrinoRix.Tests.Navigation.UiThreadLastOrderer", "PrinoRix.Tests")]

@@ -22,6 +22,17 @@ namespace PrinoRix.Tests.Navigation;
 public class NavigationCollection;
 
 /// <summary>
+/// Runs this collection after all others. Uno's XAML scope stack is one for every thread, so once the
+/// app's UI thread runs here, controls made on a test's own thread (the field renderers, FormControl,
+/// PardonMe's page) could meet it building templates at the same time.
+/// </summary>
+public sealed class UiThreadLastOrderer : ITestCollectionOrderer
+{
+    public IEnumerable<Xunit.Abstractions.ITestCollection> OrderTestCollections(IEnumerable<Xunit.Abstractions.ITestCollection> testCollections)
+        => testCollections.OrderBy(collection => collection.DisplayName == nameof(NavigationTests));
+}
+
+/// <summary>
 /// The navigation through the app's own route map (App.RegisterRoutes), in a window under Xvfb: the
 /// app is started once, its shell shown as App.OnLaunched shows it, and each test runs on its UI thread.
 /// </summary>
