@@ -212,12 +212,9 @@ public class AuthenticationService : IAuthenticationService
             {
                 _logger.LogWarning("Token refresh failed: {Error}", response.Error);
 
-                // Clear tokens on failed refresh
+                // Clear tokens on a refused refresh
                 if (response.StatusCode != 0)
-                {
-                    await ClearAuthStateAsync();
-                    return false;
-                }
+                    await _tokenStorage.ClearTokensAsync();
                 _currentUser = null;
                 _isAuthenticated = false;
                 return false;
