@@ -206,9 +206,9 @@ namespace Uno.Material.WinUI.__Resources
 			__that.ContentPresenter = contentPresenter;
 			global::Microsoft.UI.Xaml.Controls.Grid.SetColumn(contentPresenter, 1);
 			global::Microsoft.UI.Xaml.Controls.Grid.SetRow(contentPresenter, 0);
-			// The themed margin is set here and replaced by the no-icon margin or by 0 in compact
-			// mode. If this resource changes, check that both alternate values still line up with
-			// it.
+			// The themed margin is set here and replaced only by the no-icon margin in
+			// IconCollapsed. If this resource changes, check that the no-icon value still lines up
+			// with it.
 			ApplyThemeResource(contentPresenter, global::Microsoft.UI.Xaml.FrameworkElement.MarginProperty, "MaterialNavigationItemContentMargin");
 			contentPresenter.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTransitionsProperty, TemplateBinding("ContentTransitions"));
 			contentPresenter.SetBinding(global::Microsoft.UI.Xaml.Controls.ContentPresenter.ContentTemplateProperty, TemplateBinding("ContentTemplate"));
@@ -389,13 +389,13 @@ namespace Uno.Material.WinUI.__Resources
 			global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(closedCompactAndTopLevelItem, () =>
 			{
 				closedCompactAndTopLevelItem.Name = "ClosedCompactAndTopLevelItem";
-				// In compact mode the label moves to row 1, column 0, loses margin and padding,
-				// and is collapsed. Only the icon stays visible, in a shorter row with compact
-				// margin, corner radius and padding. The label's normal placement is restored when
-				// the group returns to NotClosedCompactAndTopLevelItem, which has no setters.
+				// In compact mode the label moves to row 1, column 0, loses its padding, and is
+				// collapsed; its margin is left to IconStates. Only the icon stays visible, in a
+				// shorter row with compact margin, corner radius and padding. The label's normal
+				// placement is restored when the group returns to NotClosedCompactAndTopLevelItem,
+				// which has no setters.
 				closedCompactAndTopLevelItem.Setters.Add(ValueSetter(_ContentPresenterSubject, "(Microsoft.UI.Xaml.Controls:Grid.Row)", "1"));
 				closedCompactAndTopLevelItem.Setters.Add(ValueSetter(_ContentPresenterSubject, "(Microsoft.UI.Xaml.Controls:Grid.Column)", "0"));
-				closedCompactAndTopLevelItem.Setters.Add(ValueSetter(_ContentPresenterSubject, "Margin", "0"));
 				closedCompactAndTopLevelItem.Setters.Add(ValueSetter(_ContentPresenterSubject, "Padding", "0"));
 				closedCompactAndTopLevelItem.Setters.Add(ValueSetter(_ContentPresenterSubject, "Visibility", "Collapsed"));
 				closedCompactAndTopLevelItem.Setters.Add(ThemeSetter(_LayoutRootSubject, "Height", "MaterialNavigationItemHeightCompact"));
