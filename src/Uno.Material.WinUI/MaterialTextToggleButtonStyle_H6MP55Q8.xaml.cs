@@ -277,13 +277,12 @@ namespace Uno.Material.WinUI.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(_, () =>
 								{
 									_.Name = "Normal";
-									// Normal resets the hover and focus overlays to 0, undoing the
-									// PointerOver animation and the Focused setter. It does not
-									// touch the presenters' opacities, so those come from the
+									// Normal resets the hover overlay to 0, undoing the PointerOver
+									// animation; the focus overlay is left to FocusStates. It does
+									// not touch the presenters' opacities, so those come from the
 									// element defaults or the previous state's setters being
 									// removed.
 									_.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(__rootInstance._HoverOverlaySubject, "Opacity"), (object) "0"));
-									_.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(__rootInstance._FocusedOverlaySubject, "Opacity"), (object) "0"));
 								});
 							}),
 							mergedpages_v2_44627d8de4433209f2b1934267892e44XamlApplyExtensions.mergedpages_v2_44627d8de4433209f2b1934267892e44_XamlApply(new global::Microsoft.UI.Xaml.VisualState()
@@ -605,9 +604,9 @@ namespace Uno.Material.WinUI.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(_, () =>
 								{
 									_.Name = "Focused";
-									// Focused shows the focus overlay fully. Normal and Pressed in
-									// CommonStates set the same property to 0, so entering one of
-									// them after focus hides the overlay again.
+									// Focused shows the focus overlay fully. Pressed in
+									// CommonStates sets the same property to 0, so entering it
+									// after focus hides the overlay again.
 									_.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(__rootInstance._FocusedOverlaySubject, "Opacity"), (object) "1"));
 								});
 							}),

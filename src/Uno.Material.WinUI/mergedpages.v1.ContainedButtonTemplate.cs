@@ -266,12 +266,6 @@ namespace Uno.Material.WinUI.__Resources {
 										c40.Name = "Normal";
 										c40.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
 										{ Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_CommonStatesOverlaySubject, "Opacity"), Value = "0" });
-										// Normal clears the focus overlay as well. Returning to
-										// Normal therefore drops the focus tint even while the
-										// button still has focus, until a focus state is applied
-										// again.
-										c40.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
-										{ Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"), Value = "0" });
 									});
 								}),
 								new global::Microsoft.UI.Xaml.VisualState()

@@ -201,10 +201,10 @@ namespace Uno.Material.WinUI.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 					{
 						state.Name = "Normal";
-						// Normal resets both overlays to 0. Setter values given as strings are
-						// converted to double for Opacity.
+						// Normal resets the state overlay to 0; the focus overlay is left to
+						// FocusStates. Setter values given as strings are converted to double for
+						// Opacity.
 						state.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_CommonStatesOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), "0"));
-						state.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), "0"));
 					});
 				}));
 

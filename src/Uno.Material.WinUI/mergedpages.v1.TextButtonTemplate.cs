@@ -236,11 +236,10 @@ namespace Uno.Material.WinUI.__Resources
 												global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(c82, () =>
 												{
 													c82.Name = "Normal";
-													// Normal sets both overlays back to 0, so leaving
+													// Normal sets the state overlay back to 0, so leaving
 													// PointerOver or Pressed fades out the hover or
-													// press tint, and it also hides any focus tint.
+													// press tint; the focus tint is left to FocusStates.
 													c82.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(this._CommonStatesOverlaySubject, "Opacity"), "0"));
-													c82.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(this._FocusedOverlaySubject, "Opacity"), "0"));
 												}
 );
 											}
@@ -356,7 +355,7 @@ namespace Uno.Material.WinUI.__Resources
 													c89.Name = "Disabled";
 													// The Disabled state recolours only the Ripple's
 													// Foreground. The overlays keep whatever opacity
-													// Normal last gave them.
+													// their own states last gave them.
 													c89.Setters.Add(new global::Microsoft.UI.Xaml.Setter(new global::Microsoft.UI.Xaml.TargetPropertyPath(this._ContentPresenterSubject, "Foreground"), global::Uno.UI.ResourceResolverSingleton.Instance.ResolveResourceStatic(@"MaterialTextButtonLowBrush", typeof(global::System.Object), GlobalStaticResources.ResourceDictionarySingleton__mergedpages_v1_c15678b9f7eb6ae0d4e176be633434fa.GetParseContext())));
 												}
 );
