@@ -55,7 +55,8 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					global::Microsoft.UI.Xaml.Controls.Grid @grid = @__p1;
 					// The two groups act independently: one CommonStates state and one FocusStates
 					// state can be active at the same time. Both can set the focused overlay's
-					// opacity.
+					// opacity (CommonStates only in Pressed and Disabled; Normal leaves it to
+					// FocusStates).
 					global::Microsoft.UI.Xaml.VisualStateGroup[] @groups = new global::Microsoft.UI.Xaml.VisualStateGroup[] {
 						/* StateGroup Index 0 */
 						mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(
@@ -137,8 +138,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					@__p1.CreationComplete();
 				}
 				/// <summary>
-				/// Normal hides both overlays at once, with no fade. Setter values are strings and
-				/// are converted to the Opacity type when applied.
+				/// Normal hides the hover overlay at once, with no fade. The focused overlay is left
+				/// to FocusStates. Setter values are strings and are converted to the Opacity type
+				/// when applied.
 				/// </summary>
 				internal void @ApplyNormal(global::Microsoft.UI.Xaml.VisualState @__p1)
 				{
@@ -153,13 +155,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							new global::Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@this._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")),
-								Value = @"0",
-							}
-						);
-						@__p1.Setters.Add(
-							new global::Microsoft.UI.Xaml.Setter
-							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(@this._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")),
 								Value = @"0",
 							}
 						);
@@ -331,8 +326,8 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					@__that.CommonStates = @__p1;
 				}
 				/// <summary>
-				/// Focused shows the focused overlay at full opacity immediately, with no fade. In
-				/// the same step, a Normal setter in the other group may set this overlay to 0.
+				/// Focused shows the focused overlay at full opacity immediately, with no fade. The
+				/// Normal state in the other group does not set this overlay.
 				/// </summary>
 				internal void @ApplyFocused(global::Microsoft.UI.Xaml.VisualState @__p1)
 				{

@@ -136,8 +136,8 @@ namespace Uno.Toolkit.UI.Material.__Resources
 
 				/// <summary>
 				/// This is the resting state. It has setters only and no storyboard, so leaving
-				/// PointerOver or Pressed for Normal snaps the hover and focus overlays to 0
-				/// without a fade.
+				/// PointerOver or Pressed for Normal snaps the hover overlay to 0 without a fade.
+				/// The focus overlay is left to FocusStates.
 				/// </summary>
 				internal void cdp(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
@@ -153,11 +153,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// The value is the string "0", which is converted to the double type
 							// of Opacity when the setter is applied.
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ccv._HoverOverlaySubject/* DependencyObject */, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"),
-							Value = (object)"0",
-						});
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
-						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ccv._FocusedOverlaySubject/* DependencyObject */, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"),
 							Value = (object)"0",
 						});
 					});

@@ -144,7 +144,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					{
 						__p1.Name = "Normal";
 						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(brq._HoverOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"), Value = "0" });
-						((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p1.Setters).Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(brq._FocusedOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"), Value = "0" });
 					});
 				}
 				internal void ApplyPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)

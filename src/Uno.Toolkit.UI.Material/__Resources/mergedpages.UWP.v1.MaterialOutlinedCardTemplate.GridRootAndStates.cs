@@ -100,10 +100,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
 						__p1.Name = "Normal";
-						// Setters apply instantly. Returning to Normal snaps both overlays to 0
-						// with no fade-out animation.
+						// Setters apply instantly. Returning to Normal snaps the hover overlay to 0
+						// with no fade-out animation. The focus overlay is left to FocusStates.
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(bpw._HoverOverlaySubject, "Opacity"), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(bpw._FocusedOverlaySubject, "Opacity"), Value = "0" });
 					});
 				}
 				/// <summary>
@@ -144,8 +143,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					});
 				}
 				/// <summary>
-				/// Pressed clears both overlays with animated fades. This differs from Normal and
-				/// Disabled, which clear them instantly through setters.
+				/// Pressed clears both overlays with animated fades. This differs from Disabled,
+				/// which clears them instantly through setters, and Normal, which clears only the
+				/// hover overlay that way.
 				/// </summary>
 				internal void bqv(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
@@ -177,8 +177,8 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64XamlApplyExtensions.mergedpages_UWP_v1_22c872b2f9bbbb8158793b53a4157e64_XamlApply(new global::Microsoft.UI.Xaml.Media.Animation.DoubleAnimation
 							{
 								// The focus overlay also fades to 0 while pressed, starting from
-								// its current value. Once Pressed ends, it stays at 0 until a
-								// FocusStates transition sets it again.
+								// its current value. Once Pressed ends, this storyboard stops and
+								// the value set by FocusStates shows again.
 								To = 0.0d,
 								EasingFunction = new global::Microsoft.UI.Xaml.Media.Animation.CubicEase { EasingMode = global::Microsoft.UI.Xaml.Media.Animation.EasingMode.EaseIn },
 							}, bqb ??= __p2 =>

@@ -30,7 +30,8 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					instance.SetBinding(global::Microsoft.UI.Xaml.FrameworkElement.HorizontalAlignmentProperty, new global::Microsoft.UI.Xaml.Data.Binding { Path = "HorizontalAlignment", RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource { Mode = global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent } });
 					// The two groups are independent. At any time one CommonStates state and one
 					// FocusStates state can be active together. Both groups write
-					// FocusedOverlay.Opacity, so what shows on screen depends on which state was
+					// FocusedOverlay.Opacity (CommonStates only in Pressed and Disabled; Normal
+					// leaves it to FocusStates), so what shows on screen depends on which state was
 					// entered last and on any running animation.
 					global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(
 						instance, new[]
@@ -80,7 +81,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(instance, () => {
 						instance.Name = "Normal";
 						instance.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(bxl._HoverOverlaySubject, "Opacity"), Value = @"0"});
-						instance.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(bxl._FocusedOverlaySubject, "Opacity"), Value = @"0"});
 					});
 				}
 

@@ -87,17 +87,13 @@ namespace Uno.Toolkit.UI.Material.__Resources
 									{
 										__VisualState_8.Name = "Normal";
 										// Normal uses setters, not an animation, so leaving hover
-										// or press snaps both overlays straight to 0 with no fade.
+										// or press snaps the hover overlay straight to 0 with no
+										// fade. The focus overlay is left to FocusStates.
 										__VisualState_8.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 										{
 											// The opacity is given as the string "0" and converted
 											// to a double when the setter applies.
 											Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_HoverOverlaySubject, "Opacity"),
-											Value = "0",
-										});
-										__VisualState_8.Setters.Add(new global::Microsoft.UI.Xaml.Setter
-										{
-											Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(_FocusedOverlaySubject, "Opacity"),
 											Value = "0",
 										});
 									});

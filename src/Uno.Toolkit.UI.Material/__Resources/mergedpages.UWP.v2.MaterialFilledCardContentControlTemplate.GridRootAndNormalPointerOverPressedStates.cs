@@ -77,20 +77,14 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					// building it.
 					global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
 					{
-						// This is the only state that resets both overlays to 0 with setters
-						// rather than animations. Entering Normal therefore hides the hover and
-						// focus overlays right away, with no fade.
+						// This is the only state that resets the hover overlay to 0 with a setter
+						// rather than an animation. Entering Normal therefore hides it right away,
+						// with no fade; the focus overlay is left to FocusStates.
 						__p1.Name = "Normal";
 						__p1.Setters.Add(
 							new global::Microsoft.UI.Xaml.Setter()
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dyb._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")),
-								Value = "0"
-							});
-						__p1.Setters.Add(
-							new global::Microsoft.UI.Xaml.Setter()
-							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(dyb._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")),
 								Value = "0"
 							});
 					});

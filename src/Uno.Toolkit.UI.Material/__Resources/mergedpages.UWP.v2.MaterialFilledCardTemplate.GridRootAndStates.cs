@@ -75,7 +75,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					{
 						__p2.Name = "Normal";
 						__p2.Setters.Add(new Setter{Target=new TargetPropertyPath(dmu._HoverOverlaySubject, "Opacity"), Value="0"});
-						__p2.Setters.Add(new Setter{Target=new TargetPropertyPath(dmu._FocusedOverlaySubject, "Opacity"), Value="0"});
 						return;
 					}
 					);

@@ -91,8 +91,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					Path = new global::Microsoft.UI.Xaml.PropertyPath("CornerRadius"), 
 					RelativeSource = new global::Microsoft.UI.Xaml.Data.RelativeSource(global::Microsoft.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)
 				});
-				// CommonStates and FocusStates both drive the FocusedOverlay opacity; when both
-				// groups set it, the state applied last wins.
+				// CommonStates and FocusStates both drive the FocusedOverlay opacity (CommonStates
+				// only in Pressed and Disabled); when both groups set it, the state applied last
+				// wins.
 				global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(d, new global::Microsoft.UI.Xaml.VisualStateGroup[]
 				{
 					mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aaXamlApplyExtensions.mergedpages_UWP_v2_e142fe00dfbeb0d108d460cb3815f6aa_XamlApply(
@@ -117,17 +118,13 @@ namespace Uno.Toolkit.UI.Material.__Resources
 								global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(state, () =>
 								{
 									state.Name = "Normal";
-									// Normal resets both overlays to 0 with setters rather than
-									// animations. Leaving PointerOver or Pressed to Normal
-									// therefore snaps the overlays off at once.
+									// Normal resets the hover overlay to 0 with a setter rather
+									// than an animation. Leaving PointerOver or Pressed to Normal
+									// therefore snaps it off at once. The focus overlay is left
+									// to FocusStates.
 									state.Setters.Add(new global::Microsoft.UI.Xaml.Setter
 									{
 										Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")),
-										Value = "0"
-									});
-									state.Setters.Add(new global::Microsoft.UI.Xaml.Setter
-									{
-										Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__that._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")),
 										Value = "0"
 									});
 								});

@@ -93,10 +93,10 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					// The name is set again inside the lazy body because it matches the name the
 					// state was created with.
 					__p1.Name= "Normal";
-					// Both overlays go back to fully transparent. Returning from any state shows
-					// the plain background.
+					// The hover overlay goes back to fully transparent; the focused overlay is left
+					// to FocusStates. Returning from any state shows the plain background unless
+					// the focused overlay is showing.
 					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzf._HoverOverlaySubject, "Opacity"), Value = "0", });
-					__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fzf._FocusedOverlaySubject, "Opacity"), Value = "0", });
 				});
 			}
 			internal void gad(global::Microsoft.UI.Xaml.VisualState __p1)

@@ -106,11 +106,11 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					// The name is registered before the lazy setters exist. This lets lookups by
 					// name succeed even if the state has never been entered.
 					gin.__nameScope.RegisterName(@"Normal", __p1);
-					// Normal only sets the hover and focus overlay opacities to 0, with no
-					// storyboard. The return to rest is therefore immediate, not animated. The
-					// setters are built lazily, so they cost nothing until the state is first
-					// entered.
-					__that.Normal = __p1; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = @"Normal"; __p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)(new global::Microsoft.UI.Xaml.Setter() { Target = (global::Microsoft.UI.Xaml.TargetPropertyPath)(new TargetPropertyPath(gin._HoverOverlaySubject, "Opacity")), Value = ("0") })); __p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)(new global::Microsoft.UI.Xaml.Setter() { Target = (global::Microsoft.UI.Xaml.TargetPropertyPath)(new TargetPropertyPath(gin._FocusedOverlaySubject, "Opacity")), Value = ("0") }));});
+					// Normal only sets the hover overlay opacity to 0, with no storyboard; the
+					// focus overlay is left to FocusStates. The return to rest is therefore
+					// immediate, not animated. The setters are built lazily, so they cost nothing
+					// until the state is first entered.
+					__that.Normal = __p1; global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () => { __p1.Name = @"Normal"; __p1.Setters.Add((global::Microsoft.UI.Xaml.Setter)(new global::Microsoft.UI.Xaml.Setter() { Target = (global::Microsoft.UI.Xaml.TargetPropertyPath)(new TargetPropertyPath(gin._HoverOverlaySubject, "Opacity")), Value = ("0") }));});
 				}
 				internal void BuildPointerOverState(global::Microsoft.UI.Xaml.VisualState __p1)
 				{

@@ -138,7 +138,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					{
 						__p1.Name = "Normal";
 						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fxh._HoverOverlaySubject, "Opacity"), Value = "0" });
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter() { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fxh._FocusedOverlaySubject, "Opacity"), Value = "0" });
 					});
 				}
 

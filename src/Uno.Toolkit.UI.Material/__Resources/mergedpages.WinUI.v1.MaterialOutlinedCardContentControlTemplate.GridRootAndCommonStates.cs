@@ -93,14 +93,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
             __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
             {
             // Opacity is given as the string "0" and converted to a double when the setter is
-            // applied. Normal resets both overlays so that no hover or focus tint is left after
-            // leaving another state.
+            // applied. Normal resets the hover overlay so that no hover tint is left after
+            // leaving another state; the focus overlay is left to FocusStates.
             Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ggv._HoverOverlaySubject, "Opacity"),
-            Value = (object)"0"
-            });
-            __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter()
-            {
-            Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(ggv._FocusedOverlaySubject, "Opacity"),
             Value = (object)"0"
             });
             });

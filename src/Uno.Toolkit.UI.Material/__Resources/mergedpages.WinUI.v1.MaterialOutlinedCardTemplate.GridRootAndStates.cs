@@ -132,8 +132,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     __p1.CreationComplete();
                 }
                 /// <summary>
-                /// Normal is the resting state of CommonStates. Both overlays stay hidden so that
-                /// only the bound background and border show.
+                /// Normal is the resting state of CommonStates. The hover overlay stays hidden so
+                /// that only the bound background and border show; the focus overlay is left to
+                /// FocusStates.
                 /// </summary>
                 internal void ApplyNormalState(global::Microsoft.UI.Xaml.VisualState __p1)
                 {
@@ -145,11 +146,10 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     global::Uno.UI.Helpers.MarkupHelper.SetVisualStateLazy(__p1, () =>
                     {
                         __p1.Name = @"Normal";
-                        // Normal clears both overlays with instant setters. Leaving PointerOver or
-                        // Pressed for Normal therefore snaps the overlays to 0 instead of fading
-                        // them out.
+                        // Normal clears the hover overlay with an instant setter. Leaving PointerOver
+                        // or Pressed for Normal therefore snaps it to 0 instead of fading it out.
+                        // The focus overlay is left to FocusStates.
                         __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fvn._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0"});
-                        __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter {Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(fvn._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0"});
                     }
                     );
                 }

@@ -235,8 +235,9 @@ namespace Uno.Toolkit.UI.Material.__Resources;
 
 				}
 				/// <summary>
-				/// Normal uses setters, not a storyboard, so both overlays drop to 0 at once rather
-				/// than fading out when the pointer leaves.
+				/// Normal uses a setter, not a storyboard, so the hover overlay drops to 0 at once
+				/// rather than fading out when the pointer leaves. The focus overlay is left to
+				/// FocusStates.
 				/// </summary>
 				internal void gfx(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
@@ -254,11 +255,6 @@ namespace Uno.Toolkit.UI.Material.__Resources;
 							((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p1.Setters).Add(new Microsoft.UI.Xaml.Setter
 							{
 								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gfa._HoverOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"),
-								Value = "0"
-							});
-							((global::Microsoft.UI.Xaml.DependencyObjectCollection<global::Microsoft.UI.Xaml.SetterBase>)__p1.Setters).Add(new Microsoft.UI.Xaml.Setter
-							{
-								Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gfa._FocusedOverlaySubject, (global::Microsoft.UI.Xaml.PropertyPath)"Opacity"),
 								Value = "0"
 							});
 						}

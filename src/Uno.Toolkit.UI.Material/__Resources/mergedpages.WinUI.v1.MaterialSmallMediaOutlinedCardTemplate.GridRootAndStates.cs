@@ -130,10 +130,10 @@ internal partial class __mergedpages_WinUI_v1_81270d75fc1c0eb104a99d96eb59c983 {
                 {
                     __p1.Name = "Normal";
                     // Setter values are strings that are converted to double for Opacity. A setter
-                    // applies at once, with no animation, so returning to Normal snaps both
-                    // overlays to 0 even if a hover fade is still running.
+                    // applies at once, with no animation, so returning to Normal snaps the hover
+                    // overlay to 0 even if a hover fade is still running. The focus overlay is left
+                    // to FocusStates.
                     __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gdc._HoverOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
-                    __p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(gdc._FocusedOverlaySubject, new global::Microsoft.UI.Xaml.PropertyPath("Opacity")), Value = "0" });
                 }
                );
             }

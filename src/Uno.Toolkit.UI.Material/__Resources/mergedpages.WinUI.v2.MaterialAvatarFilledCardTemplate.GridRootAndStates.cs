@@ -74,9 +74,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
                     ApplyFocusStatesGroup(focusStates);
 
                     // The two groups run independently, so one state from each can be active at
-                    // once. Normal, Pressed, Disabled, Focused and Unfocused all affect the focus
-                    // overlay's opacity, so what you see depends on which states were entered
-                    // last.
+                    // once. Pressed, Disabled, Focused and Unfocused all affect the focus overlay's
+                    // opacity (Normal leaves it alone), so what you see depends on which states
+                    // were entered last.
                     global::Microsoft.UI.Xaml.VisualStateManager.SetVisualStateGroups(gridRoot, new global::Microsoft.UI.Xaml.VisualStateGroup[]
                     {
                         commonStates,
@@ -118,11 +118,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
                         state.Setters.Add(new Setter
                         {
                             Target = new TargetPropertyPath(hwe._HoverOverlaySubject, new PropertyPath("Opacity")),
-                            Value = "0"
-                        });
-                        state.Setters.Add(new Setter
-                        {
-                            Target = new TargetPropertyPath(hwe._FocusedOverlaySubject, new PropertyPath("Opacity")),
                             Value = "0"
                         });
                     });

@@ -44,7 +44,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
                                     {
                                         __p3.Name = "Normal";
                                         __p3.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__parent._HoverOverlaySubject, "Opacity"), Value = "0" });
-                                        __p3.Setters.Add(new global::Microsoft.UI.Xaml.Setter { Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(__parent._FocusedOverlaySubject, "Opacity"), Value = "0" });
                                     });
                                 })),
                                 new global::Microsoft.UI.Xaml.VisualState { Name = "PointerOver" }

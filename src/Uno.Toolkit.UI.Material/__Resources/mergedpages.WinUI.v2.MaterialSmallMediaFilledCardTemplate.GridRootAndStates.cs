@@ -207,8 +207,9 @@ namespace Uno.Toolkit.UI.Material.__Resources
 					// mark the root as fully built.
 					__p1.CreationComplete();				}
 				/// <summary>
-				/// Normal hides both overlays by setting their opacity to 0 directly, with no
-				/// animation. Leaving hover or pressed therefore snaps back to no overlay.
+				/// Normal hides the hover overlay by setting its opacity to 0 directly, with no
+				/// animation. Leaving hover or pressed therefore snaps back to no hover overlay. The
+				/// focus overlay is left to FocusStates.
 				/// </summary>
 				internal void iax(global::Microsoft.UI.Xaml.VisualState __p1)
 				{
@@ -226,11 +227,6 @@ namespace Uno.Toolkit.UI.Material.__Resources
 							// The value is given as the string "0" and converted to a double for
 							// Opacity when the setter is applied.
 							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(iab._HoverOverlaySubject, "Opacity"),
-							Value = "0"
-						});
-						__p1.Setters.Add(new global::Microsoft.UI.Xaml.Setter
-						{
-							Target = new global::Microsoft.UI.Xaml.TargetPropertyPath(iab._FocusedOverlaySubject, "Opacity"),
 							Value = "0"
 						});
 					});
